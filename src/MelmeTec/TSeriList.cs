@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+
+namespace MelmeTec
+{
+    internal class TSeriList : List<TSeri>
+    {
+        /// <summary>
+        /// A series is matched on both name and year; returns null if there is no match.
+        /// </summary>
+        public TSeri FindSeri(string Seri, int Yil)
+        {
+            TSeri A = null;
+
+            for (int i = 0; i <= Count - 1; i++)
+            {
+                if ((this[i].Seri == Seri) && (this[i].Yil == Yil))
+                {
+                    A = this[i];
+                    break;
+                }
+            }
+
+            return A;
+        }
+
+        /// <summary>
+        /// Returns the next number for the series and year: 1 for a new pair, otherwise the stored
+        /// count plus one. Example: three calls for the same pair give 1, 2, 3.
+        /// </summary>
+        public int AddSeri(TSeri Seri)
+        {
+            TSeri A = FindSeri(Seri.Seri, Seri.Yil);
+
+            if (A == null)
+            {
+                // The passed object itself is stored and its No is overwritten.
+                Seri.No = 1;
+                Add(Seri);
+                return Seri.No;
+            }
+            else
+            {
+                A.No = A.No + 1;
+                return A.No;
+            }
+
+        }
+    }
+}
