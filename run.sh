@@ -1,12 +1,47 @@
 #!/usr/bin/env bash
-# ./run.sh test  : builds everything and runs the tests.
-# ./run.sh start : builds and starts the program.
+# ./run.sh test  : builds everything, starts PostgreSQL with a fresh database from sql/EFatura.sql and the
+#                  stand-ins on loopback, runs the tests under Xvfb and stops what it started.
+# ./run.sh start : starts the same (the database is kept in .data/ between starts), then the program.
 set -eu
 cd "$(dirname "$0")"
+top=$PWD
+mode=${1:-test}
 export MONO_IOMAP=all
+pgport=5439
 
-dotnet build MelmeTec.csproj -v q -nologo
-case "${1:-test}" in
-  test)  xvfb-run -a dotnet test tests/MelmeTec.Tests.csproj -nologo ;;
+for p in MelmeTec.csproj tests/MelmeTec.Tests.csproj stubs/SqlServer/SqlServer.csproj; do
+  dotnet build "$p" -v q -nologo
+done
+
+if [ "$mode" = test ]; then run=$(mktemp -d /tmp/melmetec.XXXXXX); else run=$top/.data; mkdir -p "$run"; fi
+chown postgres "$run"
+pgbin=$(ls -d /usr/lib/postgresql/*/bin | tail -n 1)
+pids=()
+stop() {
+  for p in "${pids[@]}"; do kill "$p" 2>/dev/null || true; done
+  runuser -u postgres -- "$pgbin/pg_ctl" -D "$run/pg" -m fast stop >/dev/null 2>&1 || true
+}
+trap stop EXIT
+wait_port() { for _ in $(seq 100); do (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null && return; sleep 0.3; done; echo "port $1 did not open"; exit 1; }
+
+fresh=no
+[ -d "$run/pg" ] || { runuser -u postgres -- "$pgbin/initdb" -D "$run/pg" -A trust -U postgres -E UTF8 --locale=C.UTF-8 >/dev/null; fresh=yes; }
+runuser -u postgres -- "$pgbin/pg_ctl" -D "$run/pg" -o "-p $pgport -k $run -c listen_addresses=''" -l "$run/pg.log" -w start >/dev/null
+if [ $fresh = yes ]; then
+  psql -h "$run" -p $pgport -U postgres -q -c "CREATE DATABASE efatura"
+  psql -h "$run" -p $pgport -U postgres -d efatura -q -v ON_ERROR_STOP=1 -f sql/EFatura.sql
+fi
+
+dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --pg "Host=$run;Port=$pgport;Database=efatura;Username=postgres" >"$run/sqlserver.log" 2>&1 &
+pids+=($!)
+wait_port 1433
+
+case "$mode" in
+  test)
+    out=$top/tests/bin/Debug/net48
+    host=$(ls -d "$(readlink -f "$(command -v dotnet)" | xargs dirname)"/sdk/*/TestHostNetFramework | tail -n 1)
+    for f in "$host"/*; do [ -e "$out/${f##*/}" ] || ln -s "$f" "$out/"; done
+    TEST_OUT=$out PATH=$top/tests:$PATH PGHOST=$run PGPORT=$pgport xvfb-run -a dotnet test tests/MelmeTec.Tests.csproj --no-build -nologo
+    ;;
   start) mono bin/Debug/net48/MelmeTec.exe ;;
 esac

@@ -10,7 +10,6 @@ using System.Configuration;
 using System.Xml.Serialization;
 using System.Net.Mail;
 using System.IO;
-using MelmeTec.MelmeTec;
 using System.ServiceModel;
 using Microsoft.VisualBasic;
 using System.Security.Cryptography.X509Certificates;

@@ -11,7 +11,6 @@ using System.Linq;
 using Microsoft.Win32;
 using IniFiles;
 using MelmeTec.GarraNix;
-using MelmeTec.EFInvoice;
 using MelmeTec;
 using MelmeTec.Properties;
 

@@ -597,7 +597,9 @@ namespace MelmeTec
 
         private void aktifSatırdakiFaturayıEFaturaSistemineGönderToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
+            if (grdMain.CurrentRow == null)
+                return;
+            SendEFatura(grdMain.CurrentRow.Cells["BELGEID"].Value.ToString(), grdMain.CurrentRow.Cells["HAREKETTIPID"].Value.ToString());
         }
     }
 }

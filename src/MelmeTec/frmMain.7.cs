@@ -6,34 +6,16 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Configuration;
 using System.Xml.Serialization;
-using hm.efatura.em;
-using hm.efatura.em.FaturaXML;
-using hm.efatura.em.NotificationWS;
 using System.Xml;
 using System.Net.Mail;
 using System.IO;
 using hm.common.Ubltr.Invoice21;
 using Ionic.Zip;
-using hm.common.Ubltr.ApplicationResponse21;
-using hm.common.Ubltr.CreditNote21;
 
 namespace MelmeTec
 {
     public partial class frmMain : Form
     {
-        private DataGridViewTextBoxColumn BELGEKODUSEND;
-        private DataGridViewTextBoxColumn HAREKETTIPISEND;
-        private DataGridViewTextBoxColumn EFATURAKODUSEND;
-        private DataGridViewTextBoxColumn IDSEND;
-        private DataGridViewTextBoxColumn EFATURAIDSEND;
-        private DataGridViewTextBoxColumn EFATURAENVUUIDSEND;
-        private DataGridViewTextBoxColumn RBELGEKODU;
-        private DataGridViewTextBoxColumn RUUID;
-        private DataGridViewTextBoxColumn BELGETARIHI;
-        private DataGridViewTextBoxColumn BELGEKODU;
-        private DataGridViewTextBoxColumn BELGEID;
-        private DataGridViewTextBoxColumn HAREKETTIPID;
-        
         private void gönderilenEvrağınOrionİleİlişkisiniKaldırToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (grdSend.CurrentRow != null)

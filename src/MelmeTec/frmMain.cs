@@ -1,14 +1,11 @@
 using MelmeTecConnectorClientLibrary;
 using MelmeTec.GarraNix;
-using MelmeTecConnectorClientLibrary.Entity;
-using MelmeTec.Entity;
 using System;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using MelmeTecConnectorClientLibrary.ZalmezoUserService;
 using Ionic.Zip;
 using System.Data.SqlClient;
 using System.Data.OleDb;

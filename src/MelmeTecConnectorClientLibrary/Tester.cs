@@ -85,6 +85,8 @@ namespace MelmeTecConnectorClientLibrary
             // missing key throws NullReferenceException.
             _service = new MelmeTecPortClient(GetBinding(), ConfigurationManager.AppSettings["Test"].ToString()=="1"? new System.ServiceModel.EndpointAddress(new System.Uri("https://test.edmbilisim.com.tr/MelmeTec21ea/MelmeTec.svc"))
                                                                                                  : new System.ServiceModel.EndpointAddress(new System.Uri("https://portal2.edmbilisim.com.tr/MelmeTec/MelmeTec.svc")));
+            if (ConfigurationManager.AppSettings["ServisAdresi"] != null) _service.Endpoint.Address = new System.ServiceModel.EndpointAddress(ConfigurationManager.AppSettings["ServisAdresi"]);
+            _service.ClientCredentials.UserName.UserName = user;
             _requestHeader = new REQUEST_HEADERType();
             // "0" is only a placeholder until Zalmezo_Login replaces it with the real session.
             _requestHeader.SESSION_ID = "0";
@@ -1939,8 +1941,8 @@ namespace MelmeTecConnectorClientLibrary
                                                                                                encodingCode = "Base64", 
                                                                                                mimeCode = "application/xml", 
                                                                                                Value = fatura.TicariSekli == "EARSIVFATURA"? 
-                                                                                               System.IO.File.ReadAllBytes(Application.StartupPath + @"\EArsivSablon.xslt") : 
-                                                                                               System.IO.File.ReadAllBytes(Application.StartupPath + @"\EFaturaSablon.xslt") } } }}, 
+                                                                                               System.IO.File.ReadAllBytes(Application.StartupPath + @"\EArsivSablon.Xslt") : 
+                                                                                               System.IO.File.ReadAllBytes(Application.StartupPath + @"\EFaturaSablon.Xslt") } } }}, 
          
                 AccountingSupplierParty = new SupplierPartyType() { 
                                               Party = new PartyType() { 

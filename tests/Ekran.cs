@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Configuration;
+using System.Windows.Forms;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace MelmeTec.Tests
+{
+    /// <summary>
+    /// Drives the program's forms as a user would: reads their private controls and answers the
+    /// modal dialogs (message boxes and the program's own dialogs) that an action opens.
+    /// </summary>
+    static class Ekran
+    {
+        const BindingFlags Her = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+        /// <summary>
+        /// The tests run in the test host's own domain (xunit.runner.json), where the entry assembly
+        /// is set as the program's login form needs; the program's App.config is loaded in place of
+        /// the host's.
+        /// </summary>
+        static Ekran()
+        {
+            var kurulum = typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(AppDomain.CurrentDomain);
+            ((AppDomainSetup)kurulum).ConfigurationFile = typeof(Ekran).Assembly.Location + ".config";
+            var sistem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            sistem.GetType().GetField("cfg", Her).SetValue(sistem, null);
+        }
+
+        /// <summary>The program's user settings (Properties.Settings.Default).</summary>
+        public static ApplicationSettingsBase Ayarlar
+        {
+            get { return (ApplicationSettingsBase)typeof(frmMain).Assembly.GetType("MelmeTec.Properties.Settings").GetProperty("Default").GetValue(null); }
+        }
+
+        public static T Al<T>(object nesne, string ad)
+        {
+            return (T)nesne.GetType().GetField(ad, Her).GetValue(nesne);
+        }
+
+        public static object Cagir(object nesne, string metot, params object[] arg)
+        {
+            return nesne.GetType().GetMethod(metot, Her).Invoke(nesne, arg);
+        }
+
+        /// <summary>
+        /// Runs the action; each modal form it opens takes the next answer: a DialogResult closes
+        /// it with that result, an Action&lt;Form&gt; works it (and closes it). Without answers a
+        /// message box is closed with OK. Returns the texts of the message boxes, in order.
+        /// </summary>
+        public static List<string> Calistir(Action eylem, params object[] yanitlar)
+        {
+            var metinler = new List<string>();
+            var gorulen = new HashSet<Form>();
+            int sira = 0;
+            var zaman = new Timer { Interval = 50 };
+            zaman.Tick += (s, e) =>
+            {
+                foreach (Form f in new List<Form>(EnumerateOpenForms()))
+                {
+                    if (!f.Visible || !f.Modal || gorulen.Contains(f)) continue;
+                    gorulen.Add(f);
+                    var mesaj = f.GetType().GetField("msgbox_text", Her);
+                    if (mesaj != null) metinler.Add((string)mesaj.GetValue(f));
+                    object yanit = sira < yanitlar.Length ? yanitlar[sira++] : (object)DialogResult.OK;
+                    if (yanit is Action<Form>) ((Action<Form>)yanit)(f);
+                    else f.DialogResult = (DialogResult)yanit;
+                }
+            };
+            zaman.Start();
+            try { eylem(); }
+            finally { zaman.Stop(); zaman.Dispose(); }
+            return metinler;
+        }
+
+        static IEnumerable<Form> EnumerateOpenForms()
+        {
+            foreach (Form f in Application.OpenForms) yield return f;
+        }
+    }
+}
