@@ -7,9 +7,11 @@ cd "$(dirname "$0")"
 top=$PWD
 mode=${1:-test}
 export MONO_IOMAP=all
-pgport=5439
+# Only loopback: HTTP to any other host (the licence service, the update download) goes to a closed local port.
+export http_proxy=http://127.0.0.1:9 no_proxy=localhost,127.0.0.1
+pgport=${PGPORT:-5439} sqlport=${SQLPORT:-1433} zport=${ZPORT:-8443}
 
-for p in MelmeTec.csproj tests/MelmeTec.Tests.csproj stubs/SqlServer/SqlServer.csproj; do
+for p in MelmeTec.csproj tests/MelmeTec.Tests.csproj stubs/SqlServer/SqlServer.csproj stubs/Zalmezo/Zalmezo.csproj; do
   dotnet build "$p" -v q -nologo
 done
 
@@ -32,15 +34,20 @@ if [ $fresh = yes ]; then
   psql -h "$run" -p $pgport -U postgres -d efatura -q -v ON_ERROR_STOP=1 -f sql/EFatura.sql
 fi
 
-dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --pg "Host=$run;Port=$pgport;Database=efatura;Username=postgres" >"$run/sqlserver.log" 2>&1 &
+dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --port $sqlport --pg "Host=$run;Port=$pgport;Database=efatura;Username=postgres" >"$run/sqlserver.log" 2>&1 &
 pids+=($!)
-wait_port 1433
+dotnet stubs/Zalmezo/bin/Debug/net10.0/Zalmezo.dll --urls "https://localhost:$zport" --cert "$run/cert.pem" >"$run/zalmezo.log" 2>&1 &
+pids+=($!)
+wait_port $sqlport
+wait_port $zport
+cert-sync --quiet --user "$run/cert.pem"
 
 case "$mode" in
   test)
     out=$top/tests/bin/Debug/net48
     host=$(ls -d "$(readlink -f "$(command -v dotnet)" | xargs dirname)"/sdk/*/TestHostNetFramework | tail -n 1)
     for f in "$host"/*; do [ -e "$out/${f##*/}" ] || ln -s "$f" "$out/"; done
+    sed -i "s/127.0.0.1,1433/127.0.0.1,$sqlport/; s#localhost:8443#localhost:$zport#" "$out/MelmeTec.Tests.dll.config"
     TEST_OUT=$out PATH=$top/tests:$PATH PGHOST=$run PGPORT=$pgport xvfb-run -a dotnet test tests/MelmeTec.Tests.csproj --no-build -nologo
     ;;
   start) mono bin/Debug/net48/MelmeTec.exe ;;

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Configuration;
+using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
@@ -33,6 +35,30 @@ namespace MelmeTec.Tests
         public static ApplicationSettingsBase Ayarlar
         {
             get { return (ApplicationSettingsBase)typeof(frmMain).Assembly.GetType("MelmeTec.Properties.Settings").GetProperty("Default").GetValue(null); }
+        }
+
+        /// <summary>
+        /// The main form as Program.Main opens it after a successful login and licence check: the
+        /// user code saved, then frmMain shown.
+        /// </summary>
+        public static frmMain AnaForm(string kullanici = "TEST")
+        {
+            Ayarlar["UserCode"] = kullanici;
+            var f = new frmMain();
+            f.Show();
+            return f;
+        }
+
+        /// <summary>Runs SQL with the values as @p0, @p1, ... on the program's database; returns the first table.</summary>
+        public static DataTable Sql(string sql, params object[] degerler)
+        {
+            using (var cmd = new SqlCommand(sql, new SqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString)))
+            {
+                for (int i = 0; i < degerler.Length; i++) cmd.Parameters.AddWithValue("@p" + i, degerler[i] ?? DBNull.Value);
+                var dt = new DataTable();
+                new SqlDataAdapter(cmd).Fill(dt);
+                return dt;
+            }
         }
 
         public static T Al<T>(object nesne, string ad)
