@@ -183,7 +183,7 @@ namespace MelmeTec
                 drNewRow["BELGETARIHI"] = "01/01/2050";
                 drNewRow["HAREKETTIPI"] = "";
                 drNewRow["CARIADI"] = "TOPLAM TUTAR";
-                drNewRow["TUTAR"] = TOPLAMTUTAR.ToString() + 1.ToString();
+                drNewRow["TUTAR"] = TOPLAMTUTAR.ToString();
                 drNewRow["DEPOKODU"] = "";
                 drNewRow["GONDBELGEKODU"] = "";
                 drNewRow["EFATURAKODU"] = "";
@@ -607,14 +607,14 @@ namespace MelmeTec
 
                 DataRow drNewRow = ds.Tables[0].NewRow();
                 // As in the sent report, the document code column holds the number of listed
-                // invoices. For example, three invoices of 100, 250 and 50 give a row with "3" and
-                // a total of 400.
+                // invoices and the label stands beside the amount. For example, three invoices of
+                // 100, 250 and 50 give a row with "3" and a total of 400.
                 drNewRow["BELGEKODU"] = grdReceive.Rows.Count.ToString();
                 drNewRow["BELGETARIHI"] = "01/01/2050";
                 drNewRow["FATURATIPI"] = "";
                 drNewRow["TICARISEKLI"] = "";
-                drNewRow["CARIADI"] = "";
-                drNewRow["VERGINO"] = "TOPLAM TUTAR";
+                drNewRow["CARIADI"] = "TOPLAM TUTAR";
+                drNewRow["VERGINO"] = "";
                 drNewRow["TOPLAMTUTAR"] = TOPLAMTUTAR.ToString();
                 drNewRow["ACIKLAMA"] = "";
                 // The totals row is marked as printed so the received-grid formatting does not

@@ -186,9 +186,7 @@ namespace MelmeTec
             edtIlkTarihSend.Enabled = !chkDurum.Checked;
             edtSonTarihSend.Enabled = !chkDurum.Checked;
 
-            // The loop bound comes from lstHareket while the items set are in lstHareketSend; both
-            // lists must have at least as many items for this to run without an index error.
-            for (int i = 0; i < lstHareket.Items.Count; i++)
+            for (int i = 0; i < lstHareketSend.Items.Count; i++)
             {
                 lstHareketSend.SetItemChecked(i, true);
             }                     
