@@ -36,10 +36,12 @@ fi
 
 dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --port $sqlport --pg "Host=$run;Port=$pgport;Database=efatura;Username=postgres" >"$run/sqlserver.log" 2>&1 &
 pids+=($!)
-dotnet stubs/Zalmezo/bin/Debug/net10.0/Zalmezo.dll --urls "https://localhost:$zport" --cert "$run/cert.pem" >"$run/zalmezo.log" 2>&1 &
+dotnet stubs/Zalmezo/bin/Debug/net10.0/Zalmezo.dll --urls "https://localhost:$zport" --cert "$run/cert.pem" --accounts stubs/Zalmezo/accounts.csv --registry stubs/Zalmezo/registry.csv >"$run/zalmezo.log" 2>&1 &
 pids+=($!)
 wait_port $sqlport
 wait_port $zport
+# Mono's user trust store (under XDG_CONFIG_HOME) holds this run's certificate only.
+export XDG_CONFIG_HOME=$run/config
 cert-sync --quiet --user "$run/cert.pem"
 
 case "$mode" in
@@ -47,7 +49,7 @@ case "$mode" in
     out=$top/tests/bin/Debug/net48
     host=$(ls -d "$(readlink -f "$(command -v dotnet)" | xargs dirname)"/sdk/*/TestHostNetFramework | tail -n 1)
     for f in "$host"/*; do [ -e "$out/${f##*/}" ] || ln -s "$f" "$out/"; done
-    sed -i "s/127.0.0.1,1433/127.0.0.1,$sqlport/; s#localhost:8443#localhost:$zport#" "$out/MelmeTec.Tests.dll.config"
+    sed "s/127.0.0.1,1433/127.0.0.1,$sqlport/; s#localhost:8443#localhost:$zport#" src/MelmeTec/App.config >"$out/MelmeTec.Tests.dll.config"
     TEST_OUT=$out PATH=$top/tests:$PATH PGHOST=$run PGPORT=$pgport xvfb-run -a dotnet test tests/MelmeTec.Tests.csproj --no-build -nologo
     ;;
   start) mono bin/Debug/net48/MelmeTec.exe ;;
