@@ -204,7 +204,7 @@ CREATE FUNCTION SP_EFATURA_SEND_INSERT(belgeid integer DEFAULT NULL, harekettipi
   ticarisekli varchar DEFAULT NULL, belgetarihi timestamp DEFAULT NULL, tutar double precision DEFAULT 0, cariadi varchar DEFAULT NULL,
   vkn varchar DEFAULT NULL, depokodu varchar DEFAULT NULL, efaturacustinvid varchar DEFAULT NULL, efaturaid varchar DEFAULT NULL,
   efaturaenvuuid varchar DEFAULT NULL, efaturauuid varchar DEFAULT NULL, sendergb varchar DEFAULT NULL, targetpk varchar DEFAULT NULL,
-  earsiv boolean DEFAULT false, cariemail varchar DEFAULT NULL, manueleslestirme boolean DEFAULT false) RETURNS integer LANGUAGE plpgsql AS $$
+  earsiv boolean DEFAULT false, cariemail varchar DEFAULT NULL, manualeslestirme boolean DEFAULT false) RETURNS integer LANGUAGE plpgsql AS $$
 #variable_conflict use_variable
 DECLARE s varchar := left(efaturaid, -13); y integer; n integer;
 BEGIN
@@ -213,7 +213,7 @@ BEGIN
   VALUES (belgeid, harekettipid, belgekodu, ticarisekli, belgetarihi, coalesce(tutar, 0), cariadi, vkn,
     coalesce(nullif(depokodu, ''), (SELECT D.DEPOKODU FROM TBL_FATURA_MAIN F JOIN TBL_DEPO_MAIN D ON D.ID = F.DEPOID WHERE F.ID = belgeid), ''),
     efaturacustinvid, efaturaid, efaturaenvuuid, efaturauuid, sendergb, targetpk, coalesce(earsiv, false)::integer, cariemail,
-    coalesce(manueleslestirme, false)::integer, current_setting('application_name'));
+    coalesce(manualeslestirme, false)::integer, current_setting('application_name'));
   IF efaturaid ~ '^.+[0-9]{13}$' THEN
     y := substr(efaturaid, length(s) + 1, 4)::integer; n := right(efaturaid, 9)::integer;
     UPDATE TBL_EFATURA_SERI T SET NO = greatest(T.NO, n) WHERE T.SERI = s AND T.YIL = y;
