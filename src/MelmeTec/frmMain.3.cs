@@ -531,7 +531,7 @@ namespace MelmeTec
 
             // In a bulk send with POS invoices, the user is warned first. Once those invoices are
             // sent, their linked end-of-day documents can no longer be changed or deleted.
-            if (HareketTipID == "0") // Toplu Gönderim de POS Faturaları da var ise Gün Sonu Lar değişmesin diye
+            if (HareketTipID == "0" || IsToplu) // Toplu Gönderim de POS Faturaları da var ise Gün Sonu Lar değişmesin diye
             {
                 if (FaturaList.IsExistsPosFatura)
                 {
