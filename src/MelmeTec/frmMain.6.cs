@@ -122,7 +122,7 @@ namespace MelmeTec
                     getUserListRequest.REGISTER_TIME_STARTSpecified = true;
 
                     var getUserListResponse = tester._service.GetUserList(getUserListRequest);
-                    accounts = getUserListResponse.Items;
+                    accounts = getUserListResponse.Items ?? new GIBUSER[0];
                 }
                 catch (FaultException<REQUEST_ERRORType> faultException)
                 {
