@@ -205,7 +205,7 @@ namespace MelmeTec
             if (!Directory.Exists(path))
                 Directory.CreateDirectory(path);
 
-            string fn = path + Fat.UUID + ".XML";
+            string fn = path + Fatura.UUID.Value + ".XML";
             // Invoice
                         
             StringWriter sw = new StringWriter();
