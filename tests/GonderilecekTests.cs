@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.Specialized;
 using System.Configuration;
 using System.Data;
 using System.Drawing;
@@ -488,10 +487,10 @@ namespace MelmeTec.Tests
             using (var f = Ekran.AnaForm())
             {
                 Rapor(f, new DateTime(2022, 2, 28));
-                string satir = DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToShortTimeString() + " --> Gönderilecek Faturalar Raporu Alındı.";
-                Assert.Contains(satir, Ekran.Al<TextBox>(f, "edtLog").Text);
+                string satir = Ekran.Al<TextBox>(f, "edtLog").Lines.Last(l => l.EndsWith(" --> Gönderilecek Faturalar Raporu Alındı."));
+                Assert.StartsWith(DateTime.Now.ToShortDateString() + " ", satir);
                 string dosya = Path.Combine(Application.StartupPath, "EFaturaLogs", DateTime.Now.ToString("MMyyyy") + ".txt");
-                Assert.Contains(satir, File.ReadAllLines(dosya));
+                Assert.Equal(satir, File.ReadAllLines(dosya).Last(l => l.EndsWith(" --> Gönderilecek Faturalar Raporu Alındı.")));
             }
         }
 
