@@ -47,7 +47,7 @@ namespace MelmeTec
                                 Log("Yazdırıldı Bilgisi Kaydedilirken Hata : " + ex.Message.ToString());
                                 return;
                             }
-                            ((DataTable)grdReceive.DataSource).Rows[e.RowIndex]["ISPRINT"] = true;
+                            ((DataRowView)grdReceive.Rows[e.RowIndex].DataBoundItem)["ISPRINT"] = true;
                             grdReceive.Refresh();                         
                         }
         }
