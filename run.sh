@@ -48,6 +48,7 @@ case "$mode" in
   test)
     out=$top/tests/bin/Debug/net48
     host=$(ls -d "$(readlink -f "$(command -v dotnet)" | xargs dirname)"/sdk/*/TestHostNetFramework | tail -n 1)
+    rm -rf "$out/EFaturaLogs"
     for f in "$host"/*; do [ -e "$out/${f##*/}" ] || ln -s "$f" "$out/"; done
     sed "s/127.0.0.1,1433/127.0.0.1,$sqlport/; s#localhost:8443#localhost:$zport#" src/MelmeTec/App.config >"$out/MelmeTec.Tests.dll.config"
     TEST_OUT=$out PATH=$top/tests:$PATH PGHOST=$run PGPORT=$pgport xvfb-run -a dotnet test tests/MelmeTec.Tests.csproj --no-build -nologo
