@@ -29,7 +29,7 @@ namespace MelmeTec.Tests
 
         static void Sec(DataGridView grd, string kod)
         {
-            var satir = grd.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["CARIKODU"].Value.ToString() == kod);
+            var satir = Ekran.Satir(grd, "CARIKODU", kod);
             grd.CurrentCell = satir.Cells["CARIKODU"];
             grd.ClearSelection();
             satir.Selected = true;
@@ -121,7 +121,7 @@ namespace MelmeTec.Tests
                 d.Show();
                 Ekran.Al<TextBox>(d, "edtCariKodu").Text = "CLTIC";
                 Bas(Ekran.Al<TextBox>(d, "edtCariKodu"), Keys.Return);
-                Func<string, DataGridViewRow> satir = k => d.grdMain.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["CARIKODU"].Value.ToString() == k);
+                Func<string, DataGridViewRow> satir = k => Ekran.Satir(d.grdMain, "CARIKODU", k);
                 Assert.Equal("TEMEL", satir("CLTIC1").Cells["TICARITEMEL"].Value);
                 Assert.Equal(true, satir("CLTIC1").Cells["ISEFATURA"].Value);
                 Assert.Equal(false, satir("CLTIC2").Cells["ISEFATURA"].Value);
@@ -155,7 +155,7 @@ namespace MelmeTec.Tests
                 Ekran.Calistir(() => mnu.PerformClick(), (Action<Form>)(pk =>
                 {
                     var grd = ((frmlstAktifPK)pk).grdMain;
-                    grd.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["ALIAS"].Value.ToString() == "urn:mail:yeni@pk").Selected = true;
+                    Ekran.Satir(grd, "ALIAS", "urn:mail:yeni@pk").Selected = true;
                     Ekran.Al<Button>(pk, "btnOk").PerformClick();
                 }));
             }

@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Windows.Forms;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
@@ -59,6 +60,12 @@ namespace MelmeTec.Tests
                 new SqlDataAdapter(cmd).Fill(dt);
                 return dt;
             }
+        }
+
+        /// <summary>The one grid row whose cell in the column holds the value.</summary>
+        public static DataGridViewRow Satir(DataGridView grd, string sutun, string deger)
+        {
+            return grd.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[sutun].Value.ToString() == deger);
         }
 
         public static T Al<T>(object nesne, string ad)

@@ -46,7 +46,7 @@ namespace MelmeTec.Tests
 
         static int Satir(DataGridView grd, string belgeKodu)
         {
-            return grd.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["RBELGEKODU"].Value.ToString() == belgeKodu).Index;
+            return Ekran.Satir(grd, "RBELGEKODU", belgeKodu).Index;
         }
 
         static void Sec(DataGridView grd, string belgeKodu)

@@ -31,7 +31,7 @@ namespace MelmeTec.Tests
                 {
                     var grd = ((frmlstUser)d).grdMain;
                     grd.ClearSelection();
-                    grd.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["USERCODE"].Value.ToString() == "SECICI2").Selected = true;
+                    Ekran.Satir(grd, "USERCODE", "SECICI2").Selected = true;
                     d.DialogResult = DialogResult.OK;
                 }));
                 Assert.Equal("SECICI2", f.edtUserCode.Text);

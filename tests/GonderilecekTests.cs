@@ -63,7 +63,7 @@ namespace MelmeTec.Tests
 
         static DataGridViewRow Satir(frmMain f, string belgeKodu)
         {
-            return Grid(f).Rows.Cast<DataGridViewRow>().Single(r => r.Cells["BELGEKODU"].Value.ToString() == belgeKodu);
+            return Ekran.Satir(Grid(f), "BELGEKODU", belgeKodu);
         }
 
         static void Sec(frmMain f, string belgeKodu)

@@ -71,7 +71,7 @@ namespace MelmeTec.Tests
 
         static DataGridViewRow Satir(DataGridView grd, string belgeKodu)
         {
-            return grd.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["BELGEKODUSEND"].Value.ToString() == belgeKodu);
+            return Ekran.Satir(grd, "BELGEKODUSEND", belgeKodu);
         }
 
         static string[] Kodlar(DataGridView grd)
@@ -96,7 +96,7 @@ namespace MelmeTec.Tests
                     var kod = Ekran.Al<TextBox>(lst, "edtCariKodu");
                     kod.Text = "GRA";
                     Ekran.Cagir(kod, "OnKeyDown", new KeyEventArgs(Keys.Return));
-                    lst.grdMain.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["CARIKODU"].Value.ToString() == "GRA").Selected = true;
+                    Ekran.Satir(lst.grdMain, "CARIKODU", "GRA").Selected = true;
                     Ekran.Al<Button>(lst, "btnOk").PerformClick();
                 }));
                 Assert.Equal("5550000181", Ekran.Al<TextBox>(f, "edtCariVKN").Text);
