@@ -2,18 +2,21 @@
 # ./run.sh test  : builds everything, starts PostgreSQL with a fresh database from sql/EFatura.sql and the
 #                  stand-ins on loopback, runs the tests under Xvfb and stops what it started.
 # ./run.sh start : starts the same (the database is kept in .data/ between starts), then the program.
+# The program and the test host run on a private copy of the Mono runtime, made afresh each time, which
+# the program's update moves aside.
 set -eu
 cd "$(dirname "$0")"
 top=$PWD
 mode=${1:-test}
 export MONO_IOMAP=all
-# Only loopback: HTTP to any other host (the licence service, the update download) goes to a closed local port.
-export http_proxy=http://127.0.0.1:9 no_proxy=localhost,127.0.0.1
-pgport=${PGPORT:-5439} sqlport=${SQLPORT:-1433} zport=${ZPORT:-8443}
+pgport=${PGPORT:-5439} sqlport=${SQLPORT:-1433} zport=${ZPORT:-8443} dport=${DPORT:-8480}
 
-for p in MelmeTec.csproj tests/MelmeTec.Tests.csproj stubs/SqlServer/SqlServer.csproj stubs/Zalmezo/Zalmezo.csproj; do
+for p in MelmeTec.csproj tests/MelmeTec.Tests.csproj stubs/SqlServer/SqlServer.csproj stubs/Zalmezo/Zalmezo.csproj stubs/Download/Download.csproj; do
   dotnet build "$p" -v q -nologo
 done
+
+# Only loopback: HTTP to any other host goes to the download stand-in, which serves the update package alone.
+export http_proxy=http://127.0.0.1:$dport no_proxy=localhost,127.0.0.1
 
 if [ "$mode" = test ]; then run=$(mktemp -d /tmp/melmetec.XXXXXX); else run=$top/.data; mkdir -p "$run"; fi
 chown postgres "$run"
@@ -38,8 +41,13 @@ dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --port $sqlport --pg "Hos
 pids+=($!)
 dotnet stubs/Zalmezo/bin/Debug/net10.0/Zalmezo.dll --urls "https://localhost:$zport" --cert "$run/cert.pem" --accounts stubs/Zalmezo/accounts.csv --registry stubs/Zalmezo/registry.csv >"$run/zalmezo.log" 2>&1 &
 pids+=($!)
+# The update package: for a start the program's own build output; a test writes its own.
+[ "$mode" = start ] && (cd bin/Debug/net48 && rm -f "$run/MelmeTec.zip" && python3 -m zipfile -c "$run/MelmeTec.zip" $(ls -p | grep -v -e / -e '\.zip$'))
+dotnet stubs/Download/bin/Debug/net10.0/Download.dll --urls "http://127.0.0.1:$dport" --url http://download.vendor.example/phocadownload/MelmeTec.zip --file "$run/MelmeTec.zip" >"$run/download.log" 2>&1 &
+pids+=($!)
 wait_port $sqlport
 wait_port $zport
+wait_port $dport
 # Mono's user trust store (under XDG_CONFIG_HOME) holds this run's certificate only.
 export XDG_CONFIG_HOME=$run/config
 cert-sync --quiet --user "$run/cert.pem"
@@ -51,7 +59,7 @@ case "$mode" in
     rm -rf "$out/EFaturaLogs"
     for f in "$host"/*; do [ -e "$out/${f##*/}" ] || ln -s "$f" "$out/"; done
     sed "s/127.0.0.1,1433/127.0.0.1,$sqlport/; s#localhost:8443#localhost:$zport#" src/MelmeTec/App.config >"$out/MelmeTec.Tests.dll.config"
-    TEST_OUT=$out PATH=$top/tests:$PATH PGHOST=$run PGPORT=$pgport xvfb-run -a dotnet test tests/MelmeTec.Tests.csproj --no-build -nologo
+    TEST_OUT=$out TEST_RUN=$run UPDATE_PACKAGE=$run/MelmeTec.zip PATH=$top/tests:$PATH PGHOST=$run PGPORT=$pgport xvfb-run -a dotnet test tests/MelmeTec.Tests.csproj --no-build -nologo
     ;;
-  start) mono bin/Debug/net48/MelmeTec.exe ;;
+  start) rm -f "$run/monotmp"; cp "$(readlink -f /usr/bin/mono)" "$run/mono"; "$run/mono" bin/Debug/net48/MelmeTec.exe ;;
 esac

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Text;
 using hm.common.Ubltr.Invoice21;
@@ -42,6 +43,11 @@ namespace MelmeTec.Tests
                 var durum = t.Zalmezo_GetInvoiceStatus("F-6681", "BAG2026000000001", f);
                 Assert.Equal(ubl.UUID, durum.INVOICE_STATUS.UUID);
                 Assert.Equal("SUCCEED", durum.INVOICE_STATUS.STATUS);
+
+                t.Test_SendInvoice_multiple_from_class();
+                var coklu = t.Zalmezo_GetInvoice_Send(f, "ZALMEZO" + DateTime.Now.Year + "000000110", INVOICE_CONTENT_TYPE.XML).Single();
+                var ek = InvoiceType.DeserializeF(Encoding.UTF8.GetString(coklu.CONTENT.Value)).AdditionalDocumentReference[0].Attachment;
+                Assert.Equal(File.ReadAllBytes("default.xslt"), ek.EmbeddedDocumentBinaryObject.Value);
                 t.Zalmezo_Logout();
             }
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -57,6 +58,32 @@ namespace MelmeTec.Tests
                 Assert.NotEqual(DialogResult.OK, f.DialogResult);
                 Assert.False(f.Visible);
             }
+        }
+
+        [Fact]
+        public void GuncelleButonuPaketiAcarSqliniCalistirirCalisanMonoyuKenaraAlir()
+        {
+            string mono = Process.GetCurrentProcess().MainModule.FileName;
+            using (var paket = new Ionic.Zip.ZipFile())
+            {
+                paket.AddEntry("guncel.txt", "YENİ SÜRÜM");
+                paket.AddEntry("EFatura SQL.txt", "INSERT INTO TBL_USER_MAIN (USERCODE, PASSWORD) VALUES ('GUNCEL', '1')\r\nGO\r\n");
+                paket.Save(Environment.GetEnvironmentVariable("UPDATE_PACKAGE"));
+            }
+            using (var f = new frmUserPass())
+            {
+                f.Show();
+                var mesajlar = Ekran.Calistir(() =>
+                {
+                    Ekran.Al<Button>(f, "btnRefresh").PerformClick();
+                    for (var son = DateTime.Now.AddSeconds(30); f.Visible && DateTime.Now < son; ) Application.DoEvents();
+                });
+                Assert.Equal(new[] { "Programı Güncellemek İstiyor musunuz?", "Güncelleme Tamamlandı. Lütfen Programı Tekrar Başlatınız.!" }, mesajlar);
+            }
+            Assert.Equal("YENİ SÜRÜM", File.ReadAllText(Path.Combine(Application.StartupPath, "guncel.txt")));
+            Assert.Equal(1, Ekran.Sql("SELECT USERCODE FROM TBL_USER_MAIN WHERE USERCODE = 'GUNCEL'").Rows.Count);
+            Assert.True(File.Exists(mono + "tmp"));
+            Assert.False(File.Exists(mono));
         }
 
         [Fact]
