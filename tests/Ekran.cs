@@ -62,6 +62,19 @@ namespace MelmeTec.Tests
             }
         }
 
+        /// <summary>
+        /// Runs the action and asserts that it closes the database connections it opens: the program
+        /// names its connections after the user code (Application Name), and a closed one goes back
+        /// to the pool and is used again, so the number open under that name stays as it was.
+        /// </summary>
+        public static void BaglantiKapanir(string kullanici, Action eylem)
+        {
+            Func<object> acik = () => Sql("SELECT COUNT(*) FROM pg_stat_activity WHERE application_name = @p0", kullanici).Rows[0][0];
+            var once = acik();
+            eylem();
+            Xunit.Assert.Equal(once, acik());
+        }
+
         /// <summary>The one grid row whose cell in the column holds the value.</summary>
         public static DataGridViewRow Satir(DataGridView grd, string sutun, string deger)
         {

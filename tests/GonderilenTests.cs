@@ -129,6 +129,7 @@ namespace MelmeTec.Tests
                 grd = Rapor(f, gun);
                 Assert.Equal(b.Concat(a).Concat(new[] { "3" }), Kodlar(grd));
                 Assert.Equal(420m, Convert.ToDecimal(grd.Rows[3].Cells["TUTARSEND"].Value));
+                Ekran.BaglantiKapanir("GONDRAPOR", () => Rapor(f, gun));
             }
         }
 

@@ -161,6 +161,7 @@ namespace MelmeTec
             }
 
             da.Fill(ds, "SENDREPORT");
+            objCon.Close();
             grdSend.DataSource = ds.Tables[0];
 
             if (ds.Tables[0].Rows.Count > 0)
