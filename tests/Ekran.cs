@@ -63,16 +63,23 @@ namespace MelmeTec.Tests
         }
 
         /// <summary>
-        /// Runs the action and asserts that it closes the database connections it opens: the program
-        /// names its connections after the user code (Application Name), and a closed one goes back
-        /// to the pool and is used again, so the number open under that name stays as it was.
+        /// Runs the action and asserts that it closes the database connections it opens: every
+        /// connection under the program's connection string (the user code as its Application Name)
+        /// that is open and not back in SqlClient's pool, counted before and after. Before, the pool
+        /// takes back those whose SqlConnection is gone (as its timer does now and then).
         /// </summary>
         public static void BaglantiKapanir(string kullanici, Action eylem)
         {
-            Func<object> acik = () => Sql("SELECT COUNT(*) FROM pg_stat_activity WHERE application_name = @p0", kullanici).Rows[0][0];
-            var once = acik();
+            var grup = typeof(SqlConnection).GetProperty("PoolGroup", Her).GetValue(new SqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + kullanici));
+            Func<IEnumerable<object>> havuzlar = () => ((System.Collections.IDictionary)grup.GetType().GetField("_poolCollection", Her).GetValue(grup)).Values.Cast<object>();
+            Func<object, string, int> say = (nesne, ad) => ((System.Collections.ICollection)nesne.GetType().GetField(ad, Her).GetValue(nesne)).Count;
+            Func<int> kullanilan = () => havuzlar().Sum(havuz => (int)havuz.GetType().GetProperty("Count", Her).GetValue(havuz) - say(havuz, "_stackNew") - say(havuz, "_stackOld"));
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            foreach (var havuz in havuzlar()) Cagir(havuz, "ReclaimEmancipatedObjects");
+            int once = kullanilan();
             eylem();
-            Xunit.Assert.Equal(once, acik());
+            Xunit.Assert.Equal(once, kullanilan());
         }
 
         /// <summary>The one grid row whose cell in the column holds the value.</summary>

@@ -221,6 +221,7 @@ namespace MelmeTec.Tests
                 }));
                 Assert.Equal("7000000001", Ekran.Al<TextBox>(f, "edtCariVKNRec").Text);
                 Assert.Equal(new[] { "RAPOR0000000001", "1" }, Sutun(Rapor(f), "RBELGEKODU"));
+                Ekran.BaglantiKapanir("GELEN", () => Rapor(f));
             }
         }
 

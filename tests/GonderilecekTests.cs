@@ -239,7 +239,8 @@ namespace MelmeTec.Tests
             {
                 Rapor(f, gun);
                 Sec(f, "GTEK-1");
-                var mesajlar = Ekran.Calistir(() => Ekran.Al<ToolStripMenuItem>(f, "aktifSatırdakiFaturayıEFaturaSistemineGönderToolStripMenuItem").PerformClick(), DialogResult.OK);
+                List<string> mesajlar = null;
+                Ekran.BaglantiKapanir("TEST", () => mesajlar = Ekran.Calistir(() => Ekran.Al<ToolStripMenuItem>(f, "aktifSatırdakiFaturayıEFaturaSistemineGönderToolStripMenuItem").PerformClick(), DialogResult.OK));
                 Assert.Equal(new[] { "GTEK-1 Kodlu Faturayı EFatura Sistemine Göndermek İstediğinize Emin misiniz?" }, mesajlar);
                 var kayit = Gonderilen(id).Rows.Cast<DataRow>().Single();
                 Assert.Equal("KAMU", kayit["TICARISEKLI"]);
@@ -530,6 +531,7 @@ namespace MelmeTec.Tests
                 Rapor(f, gun);
                 var kodlar = Grid(f).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["BELGEKODU"].Value.ToString()).ToList();
                 Assert.Equal(new[] { "GSUZ-A", "1" }, kodlar);
+                Ekran.BaglantiKapanir("TEST", () => Assert.Empty(Rapor(f, gun.AddYears(-20))));
             }
         }
 

@@ -137,11 +137,10 @@ namespace MelmeTec
                                             if (arrAd.Count() > 1)
                                             {
                                                 Ad = arrAd[0];
-                                                // Replace removes every occurrence of the first word
-                                                // plus a space, not only the leading one, so a
-                                                // repeated word inside the surname is removed as
-                                                // well.
-                                                Soyad = item.AliciAdi.Replace(Ad + " ", "");
+                                                // Only the leading first word and its space are
+                                                // removed, so a repeated word inside the surname
+                                                // stays.
+                                                Soyad = item.AliciAdi.Substring(Ad.Length + 1);
                                             }
 
                                             item.Adi = Ad;

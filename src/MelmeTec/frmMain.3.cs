@@ -136,11 +136,12 @@ namespace MelmeTec
                 catch { sonKayitTarihi = DateTime.Now.AddDays(-30000); }
                 Log("Gönderilecek Faturalar Raporundaki Cariler GIB Portalında Sorgulanıyor... Son Kayıt Tarihi =" + sonKayitTarihi.ToShortDateString());
                 pBar.Value = 0; pBar.Maximum = CariList.Count;
-                // If the provider login fails, the method returns before the grid is rebound. The
-                // connection also stays open.
+                // If the provider login fails, the method returns before the grid is rebound, after
+                // closing the connection.
                 if (!tester.Zalmezo_Login())
                 {
                     MessageBox.Show("ZALMEZO Bağlanılamadı. Lütfen Tekrar Deneyiniz.!");
+                    Conn_DB.Close();
                     return;
                 }
                 // All portal status inserts share one transaction. One failure rolls back every
@@ -329,7 +330,6 @@ namespace MelmeTec
                         row["ISSEND"] = false;
                     }
                 }
-                Conn_DB.Close();
 
                 grdMain.DataSource = ds.Tables[1];
 
@@ -356,6 +356,7 @@ namespace MelmeTec
                 totalRow["EARSIV"] = false;
                 ds.Tables[1].Rows.Add(totalRow);
             }
+            Conn_DB.Close();
             grdMain.Refresh();
             Log("Gönderilecek Faturalar Raporu Alındı.");
         }
@@ -548,6 +549,7 @@ namespace MelmeTec
             if (!tester.Zalmezo_Login())
             {
                 MessageBox.Show("ZALMEZO Bağlanılamadı. Lütfen Tekrar Deneyiniz.!");
+                Conn_DB.Close();
                 return;
             }
             for (int k = 0; k <= FaturaList.Count - 1; k++)
@@ -725,6 +727,7 @@ namespace MelmeTec
             
             // The logout runs even when every invoice failed. The report is refreshed here only
             // for a single send.
+            Conn_DB.Close();
             tester.Zalmezo_Logout();
             if (!IsToplu)
                 GonderilecekReport();

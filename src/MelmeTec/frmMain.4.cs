@@ -276,7 +276,7 @@ namespace MelmeTec
 
             // An empty result is logged and ends the session before any database connection is
             // opened.
-            if (mInvList.Length == 0)
+            if (mInvList == null || mInvList.Length == 0)
             {
                 Log("EFatura Sisteminde Alınacak Fatura Bulunamadı.");
                 tester.Zalmezo_Logout();
@@ -594,6 +594,7 @@ namespace MelmeTec
             da.SelectCommand.Parameters["@PKIDENTIFIER"].Value = System.Configuration.ConfigurationManager.AppSettings["GonderenPKIdentifier"].ToString();
 
             da.Fill(ds, "RECEIVEREPORT");
+            objCon.Close();
             grdReceive.DataSource = ds.Tables[0];
 
             if (ds.Tables[0].Rows.Count > 0)

@@ -384,7 +384,7 @@ namespace MelmeTec
         /// <summary>
         /// Sends an accept or reject answer (ONAYRET) with a note for a received invoice and logs
         /// the result. The database is opened first and the method stops if that fails, even though
-        /// nothing here queries it. The connection is also never closed in this method.
+        /// nothing here queries it; the connection is closed again right away.
         /// </summary>
         private void FaturaCevap(string alicivergino, string FaturaTipi, string UUID, string BelgeKodu, string ReferansKodu, string Note, string ONAYRET)
         {
@@ -404,6 +404,7 @@ namespace MelmeTec
                 MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message.ToString());
                 return;
             }
+            Handle.Close();
 
             if (!tester.Zalmezo_Login())
             {
