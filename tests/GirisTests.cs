@@ -64,6 +64,18 @@ namespace MelmeTec.Tests
         public void GuncelleButonuPaketiAcarSqliniCalistirirCalisanMonoyuKenaraAlir()
         {
             string mono = Process.GetCurrentProcess().MainModule.FileName;
+            File.Delete(Environment.GetEnvironmentVariable("UPDATE_PACKAGE"));
+            using (var f = new frmUserPass())
+            {
+                f.Show();
+                var mesajlar = Ekran.Calistir(() =>
+                {
+                    Ekran.Al<Button>(f, "btnRefresh").PerformClick();
+                    for (var son = DateTime.Now.AddSeconds(30); !Ekran.Al<Button>(f, "btnOk").Enabled && DateTime.Now < son; ) Application.DoEvents();
+                });
+                Assert.StartsWith("Güncellemede Hata : ", mesajlar[1]);
+                Assert.True(File.Exists(mono));
+            }
             using (var paket = new Ionic.Zip.ZipFile())
             {
                 paket.AddEntry("guncel.txt", "YENİ SÜRÜM");

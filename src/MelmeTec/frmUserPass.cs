@@ -175,6 +175,15 @@ namespace MelmeTec
         }
         void Completed(object sender, AsyncCompletedEventArgs e)
         {
+            if (e.Cancelled || e.Error != null)
+            {
+                MessageBox.Show("Güncellemede Hata : " + (e.Error != null ? e.Error.Message.ToString() : "İndirme İptal Edildi."));
+                btnOk.Enabled = true;
+                btnCancel.Enabled = true;
+                edtUserCode.Enabled = true;
+                edtUserPass.Enabled = true;
+                return;
+            }
             lblInfo.Text = "İndirme İşlemi Tamamlandı.!";
 
             String locSQLPath = Path.GetDirectoryName(Application.ExecutablePath) + "\\" + "EFatura SQL.txt";
@@ -241,8 +250,16 @@ namespace MelmeTec
                     }
 
                 }
+                try
+                {
+                    if (SQLCmd.CommandText.Trim() != "") SQLCmd.ExecuteNonQuery();
+                }
+                catch
+                {
+                }
 
             }
+            myConn.Close();
 
             MessageBox.Show("Güncelleme Tamamlandı. Lütfen Programı Tekrar Başlatınız.!");
             this.Close();
