@@ -43,14 +43,16 @@ dotnet stubs/Zalmezo/bin/Debug/net10.0/Zalmezo.dll --urls "https://localhost:$zp
 pids+=($!)
 # The update package: for a start the program's own build output; a test writes its own.
 [ "$mode" = start ] && (cd bin/Debug/net48 && rm -f "$run/MelmeTec.zip" && python3 -m zipfile -c "$run/MelmeTec.zip" $(ls -p | grep -v -e / -e '\.zip$'))
-dotnet stubs/Download/bin/Debug/net10.0/Download.dll --urls "http://127.0.0.1:$dport" --url http://download.vendor.example/phocadownload/MelmeTec.zip --file "$run/MelmeTec.zip" >"$run/download.log" 2>&1 &
+[ -f "$run/download.pem" ] || openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj /CN=download.vendor.example \
+  -addext subjectAltName=DNS:download.vendor.example -keyout "$run/download.key" -out "$run/download.pem" 2>/dev/null
+dotnet stubs/Download/bin/Debug/net10.0/Download.dll --urls "http://127.0.0.1:$dport" --url https://download.vendor.example/phocadownload/MelmeTec.zip --file "$run/MelmeTec.zip" --cert "$run/download.pem" >"$run/download.log" 2>&1 &
 pids+=($!)
 wait_port $sqlport
 wait_port $zport
 wait_port $dport
-# Mono's user trust store (under XDG_CONFIG_HOME) holds this run's certificate only.
+# Mono's user trust store (under XDG_CONFIG_HOME) holds this run's certificates only.
 export XDG_CONFIG_HOME=$run/config
-cert-sync --quiet --user "$run/cert.pem"
+for c in cert download; do cert-sync --quiet --user "$run/$c.pem"; done
 
 case "$mode" in
   test)

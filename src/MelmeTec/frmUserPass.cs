@@ -148,7 +148,7 @@ namespace MelmeTec
                         WebClient wc = new WebClient();
                         wc.DownloadProgressChanged += new DownloadProgressChangedEventHandler(ProgressChanged);
                         wc.DownloadFileCompleted += new AsyncCompletedEventHandler(Completed);
-                        wc.DownloadFileAsync(new System.Uri(@"http://download.vendor.example/phocadownload/MelmeTec.zip"), locPath);
+                        wc.DownloadFileAsync(new System.Uri(@"https://download.vendor.example/phocadownload/MelmeTec.zip"), locPath);
                         btnOk.Enabled = false;
                         btnCancel.Enabled = false;
                         edtUserCode.Enabled = false;
@@ -306,7 +306,7 @@ namespace MelmeTec
                 WebClient wc = new WebClient();
                 wc.DownloadProgressChanged += new DownloadProgressChangedEventHandler(ProgressChanged);
                 wc.DownloadFileCompleted += new AsyncCompletedEventHandler(Completed);
-                wc.DownloadFileAsync(new System.Uri(@"http://download.vendor.example/phocadownload/MelmeTec.zip"), locPath);
+                wc.DownloadFileAsync(new System.Uri(@"https://download.vendor.example/phocadownload/MelmeTec.zip"), locPath);
                 btnOk.Enabled = false;
                 btnCancel.Enabled = false;
                 edtUserCode.Enabled = false;
