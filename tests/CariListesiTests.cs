@@ -8,6 +8,9 @@ namespace MelmeTec.Tests
 {
     public class CariListesiTests
     {
+        /// <summary>The connections of these tests are counted under a user code of their own.</summary>
+        public CariListesiTests() { Ekran.Ayarlar["UserCode"] = "CARILISTE"; }
+
         /// <summary>A key pressed on the control (its KeyDown), with modifiers such as Keys.Control.</summary>
         static void Bas(Control c, Keys tus)
         {
@@ -120,7 +123,7 @@ namespace MelmeTec.Tests
             {
                 d.Show();
                 Ekran.Al<TextBox>(d, "edtCariKodu").Text = "CLTIC";
-                Bas(Ekran.Al<TextBox>(d, "edtCariKodu"), Keys.Return);
+                Ekran.BaglantiKapanir("CARILISTE", () => Bas(Ekran.Al<TextBox>(d, "edtCariKodu"), Keys.Return));
                 Func<string, DataGridViewRow> satir = k => Ekran.Satir(d.grdMain, "CARIKODU", k);
                 Assert.Equal("TEMEL", satir("CLTIC1").Cells["TICARITEMEL"].Value);
                 Assert.Equal(true, satir("CLTIC1").Cells["ISEFATURA"].Value);
@@ -128,12 +131,12 @@ namespace MelmeTec.Tests
                 Assert.Equal("", satir("CLTIC2").Cells["TICARITEMEL"].Value);
 
                 Sec(d.grdMain, "CLTIC1");
-                Ekran.Al<ToolStripMenuItem>(d, "mnuTicari").PerformClick();
+                Ekran.BaglantiKapanir("CARILISTE", () => Ekran.Al<ToolStripMenuItem>(d, "mnuTicari").PerformClick());
                 Assert.Equal("TİCARİ", satir("CLTIC1").Cells["TICARITEMEL"].Value);
                 Assert.Equal(2L, Convert.ToInt64(ticariSayisi()));
 
                 Sec(d.grdMain, "CLTIC1");
-                Ekran.Al<ToolStripMenuItem>(d, "mnuTemel").PerformClick();
+                Ekran.BaglantiKapanir("CARILISTE", () => Ekran.Al<ToolStripMenuItem>(d, "mnuTemel").PerformClick());
                 Assert.Equal("TEMEL", satir("CLTIC1").Cells["TICARITEMEL"].Value);
                 Assert.Equal(0L, Convert.ToInt64(ticariSayisi()));
             }
@@ -158,6 +161,7 @@ namespace MelmeTec.Tests
                     Ekran.Satir(grd, "ALIAS", "urn:mail:yeni@pk").Selected = true;
                     Ekran.Al<Button>(pk, "btnOk").PerformClick();
                 }));
+                Ekran.BaglantiKapanir("CARILISTE", () => Bas(Ekran.Al<TextBox>(d, "edtCariKodu"), Keys.Return));
             }
             var aktif = Ekran.Sql("SELECT ALIAS FROM TBL_CARI_EFATURA_STATUS WHERE IDENTIFIER = '6660000001' AND AKTIF = 1");
             Assert.Equal("urn:mail:yeni@pk", aktif.Rows.Cast<System.Data.DataRow>().Single()[0]);

@@ -95,6 +95,8 @@ namespace MelmeTec
 
             da.Fill(ds, "TBLCARI");
 
+            cn.Close();
+
             grdMain.DataSource = ds.Tables["TBLCARI"];
         }
 
@@ -290,6 +292,8 @@ namespace MelmeTec
                 return;
             }
 
+            cn.Close();
+
             this.Log(dr.Cells["CARIADI"].Value.ToString() + " İsimli Cari Ticari Fatura Çalışacak Şekilde İşaretlendi.");
 
             // Reloading shows the new invoice type, and it also drops the row limit.
@@ -343,6 +347,8 @@ namespace MelmeTec
                 return;
             }
 
+            cn.Close();
+
             this.Log(dr.Cells["CARIADI"].Value.ToString() + " İsimli Cari Temel Fatura Çalışacak Şekilde İşaretlendi.");
 
             this.Fill(0);
@@ -381,6 +387,8 @@ namespace MelmeTec
                 }
                 else
                 {
+                    f.Dispose();
+
                     System.Data.SqlClient.SqlConnection cn;
 
                     try
@@ -421,6 +429,8 @@ namespace MelmeTec
 
                         return;
                     }
+
+                    cn.Close();
 
                     // Unlike the type change, the result grid is not reloaded after a mailbox is
                     // set.
