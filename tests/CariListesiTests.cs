@@ -155,13 +155,12 @@ namespace MelmeTec.Tests
                 Sec(d.grdMain, "CLPK1");
                 var mnu = Ekran.Al<ToolStripMenuItem>(d, "aktifPostaKutusuSeçimiToolStripMenuItem");
                 Assert.Equal(new[] { "Seçim Yapılmadı.!" }, Ekran.Calistir(() => mnu.PerformClick(), DialogResult.Cancel));
-                Ekran.Calistir(() => mnu.PerformClick(), (Action<Form>)(pk =>
+                Ekran.BaglantiKapanir("CARILISTE", () => Ekran.Calistir(() => mnu.PerformClick(), (Action<Form>)(pk =>
                 {
                     var grd = ((frmlstAktifPK)pk).grdMain;
                     Ekran.Satir(grd, "ALIAS", "urn:mail:yeni@pk").Selected = true;
                     Ekran.Al<Button>(pk, "btnOk").PerformClick();
-                }));
-                Ekran.BaglantiKapanir("CARILISTE", () => Bas(Ekran.Al<TextBox>(d, "edtCariKodu"), Keys.Return));
+                })));
             }
             var aktif = Ekran.Sql("SELECT ALIAS FROM TBL_CARI_EFATURA_STATUS WHERE IDENTIFIER = '6660000001' AND AKTIF = 1");
             Assert.Equal("urn:mail:yeni@pk", aktif.Rows.Cast<System.Data.DataRow>().Single()[0]);
