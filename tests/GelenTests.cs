@@ -119,7 +119,7 @@ namespace MelmeTec.Tests
                 alan.SelectedIndex = alan.FindStringExact("Belge Kodu");
                 Ekran.Al<TextBox>(f, "txtReceiveFilter").Text = no2;
                 Ekran.Al<Button>(f, "btnReceiveFilter").PerformClick();
-                Ekran.Calistir(() => Ekran.Cagir(f, "grdReceive_CellDoubleClick", grd, new DataGridViewCellEventArgs(0, 0)));
+                Ekran.BaglantiKapanir("GELEN", () => Ekran.Calistir(() => Ekran.Cagir(f, "grdReceive_CellDoubleClick", grd, new DataGridViewCellEventArgs(0, 0))));
                 Assert.StartsWith("%PDF", File.ReadAllText(dosya("EFaturaDocs", no2, ".pdf")));
                 Assert.Equal(1, Convert.ToInt32(Ekran.Sql("SELECT ISPRINT FROM TBL_EFATURA_RECEIVE_MAIN WHERE BELGEKODU = @p0", no2).Rows[0][0]));
                 Ekran.Al<TextBox>(f, "txtReceiveFilter").Text = "";
@@ -176,7 +176,7 @@ namespace MelmeTec.Tests
                 string ticari = KarsidanGonder("TICARIFATURA", DateTime.Today), temel = KarsidanGonder("TEMELFATURA", DateTime.Today);
                 Kaydet("DURUMYOK0000001", DateTime.Today, "SATIS", "TEMELFATURA", "SAĞLAYICIDA YOK", "7300000001", 1m, false);
                 Tikla(f, "btnSorgu");
-                Tikla(f, "btnSorguRec");
+                Ekran.BaglantiKapanir("GELEN", () => Tikla(f, "btnSorguRec"));
                 Func<string, string> durum = no => string.Join("|", Ekran.Sql("SELECT STATUSCODE, STATUSDESCRIPTION FROM TBL_EFATURA_RECEIVE_MAIN WHERE BELGEKODU = @p0", no).Rows[0].ItemArray);
                 Assert.Equal("1300|FATURA ONAYI BEKLENİYOR", durum(ticari));
                 Assert.Equal("1300|BAŞARIYLA İŞLENDİ", durum(temel));
@@ -247,6 +247,19 @@ namespace MelmeTec.Tests
                 metin.Text = "10";
                 dugme.PerformClick();
                 Assert.Equal(new[] { "SUZGEC000000001" }, Sutun(grd, "RBELGEKODU"));
+                metin.Text = "20,00";
+                dugme.PerformClick();
+                Assert.Equal(new[] { "SUZGEC000000002" }, Sutun(grd, "RBELGEKODU"));
+                metin.Text = "on";
+                Assert.Equal(new[] { "Lütfen Geçerli Bir Tutar Giriniz.!" }, Ekran.Calistir(() => dugme.PerformClick()));
+
+                alan.SelectedIndex = alan.FindStringExact("Belge Tarihi");
+                metin.Text = "Nisan";
+                Assert.Equal(new[] { "Lütfen Geçerli Bir Tarih Giriniz.!" }, Ekran.Calistir(() => dugme.PerformClick()));
+                alan.SelectedIndex = alan.FindStringExact("Yazdırıldı");
+                metin.Text = "False";
+                dugme.PerformClick();
+                Assert.Equal(new[] { "SUZGEC000000001", "SUZGEC000000002" }, Sutun(grd, "RBELGEKODU"));
 
                 metin.Text = "";
                 dugme.PerformClick();

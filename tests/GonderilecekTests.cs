@@ -303,14 +303,14 @@ namespace MelmeTec.Tests
                 Rapor(f, gun);
                 Sec(f, "GAPK-1");
                 string[] kutular = null;
-                Ekran.Calistir(() => Ekran.Al<ToolStripMenuItem>(f, "aktifPostaKutusuSeçimiToolStripMenuItem").PerformClick(), (Action<Form>)(d =>
+                Ekran.BaglantiKapanir("TEST", () => Ekran.Calistir(() => Ekran.Al<ToolStripMenuItem>(f, "aktifPostaKutusuSeçimiToolStripMenuItem").PerformClick(), (Action<Form>)(d =>
                 {
                     var grd = ((frmlstAktifPK)d).grdMain;
                     kutular = grd.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["ALIAS"].Value.ToString()).ToArray();
                     grd.ClearSelection();
                     grd.Rows[1].Selected = true;
                     Ekran.Al<Button>(d, "btnOk").PerformClick();
-                }));
+                })));
                 Assert.Equal(new[] { "urn:mail:pk1@gapk.test", "urn:mail:pk2@gapk.test" }, kutular);
                 var satir = Satir(f, "GAPK-1");
                 Assert.True((bool)satir.Cells["ISSEND"].Value);
@@ -331,10 +331,10 @@ namespace MelmeTec.Tests
             {
                 Rapor(f, gun);
                 Sec(f, "GTIC-1");
-                Ekran.Al<ToolStripMenuItem>(f, "mnuTicari").PerformClick();
+                Ekran.BaglantiKapanir("TEST", () => Ekran.Al<ToolStripMenuItem>(f, "mnuTicari").PerformClick());
                 Ekran.Calistir(() => Ekran.Al<ToolStripMenuItem>(f, "aktifSatırdakiFaturayıEFaturaSistemineGönderToolStripMenuItem").PerformClick(), DialogResult.OK);
                 Sec(f, "GTIC-2");
-                Ekran.Al<ToolStripMenuItem>(f, "mnuTemel").PerformClick();
+                Ekran.BaglantiKapanir("TEST", () => Ekran.Al<ToolStripMenuItem>(f, "mnuTemel").PerformClick());
                 Ekran.Calistir(() => Ekran.Al<ToolStripMenuItem>(f, "aktifSatırdakiFaturayıEFaturaSistemineGönderToolStripMenuItem").PerformClick(), DialogResult.OK);
                 Assert.Contains("GTIC LTD. İsimli Cari Ticari Fatura Çalışacak Şekilde İşaretlendi.", Ekran.Al<TextBox>(f, "edtLog").Text);
 
@@ -358,7 +358,8 @@ namespace MelmeTec.Tests
             {
                 Rapor(f, gun);
                 Sec(f, "GMAN-1");
-                var mesajlar = Ekran.Calistir(() => Ekran.Al<ToolStripMenuItem>(f, "aktifSatırdakiFaturayıGönderildiOlarakİşaretleToolStripMenuItem").PerformClick(),
+                List<string> mesajlar = null;
+                Ekran.BaglantiKapanir("TEST", () => mesajlar = Ekran.Calistir(() => Ekran.Al<ToolStripMenuItem>(f, "aktifSatırdakiFaturayıGönderildiOlarakİşaretleToolStripMenuItem").PerformClick(),
                     DialogResult.OK, (Action<Form>)(d =>
                     {
                         var g = (frmGonderilen)d;
@@ -367,7 +368,7 @@ namespace MelmeTec.Tests
                         g.edtEnvUUID.Text = "ZARF-7";
                         g.cbxTicariSekli.SelectedItem = "TICARIFATURA";
                         d.DialogResult = DialogResult.OK;
-                    }));
+                    })));
                 Assert.Equal(new[] { "Faturayı Gönderildi Olarak İşaretlemek İstediğinize Emin misiniz?" }, mesajlar);
                 Assert.Equal(0, Grid(f).Rows.Count);
             }
@@ -437,16 +438,20 @@ namespace MelmeTec.Tests
         public void EFaturaKullanicilariDosyasiSunucudaIceAktarilir()
         {
             string dosya = Path.Combine(Application.StartupPath, "EFATURACARILERI.txt");
-            File.Delete(dosya + "2");
-            File.WriteAllText(dosya, "IDENTIFIER;ALIAS;TITLE;TYPE;UNIT;REGISTER_TIME\n" +
-                "5550001601;urn:mail:gb@dosya.test;DOSYA TİCARET A.Ş.;OZEL;GB;2020-05-01T10:00:00\n" +
-                "5550001601;urn:mail:pk@dosya.test;DOSYA TİCARET A.Ş.;OZEL;PK;2020-05-01T10:00:00\n" +
-                "5550001602;urn:mail:pk@kamu.test;DOSYA KAMU;KAMU;PK;2021-06-02T11:00:00\n");
+            // The file of an earlier import is still there; first a file without the IDENTIFIER column is refused.
+            File.WriteAllText(dosya + "2", "");
+            File.WriteAllText(dosya, "VKN;ALIAS\n5550001603;urn:mail:pk@hatali.test\n");
             Postalar("5550001699", "urn:mail:eski@dosya.test");
             try
             {
                 using (var f = Ekran.AnaForm())
                 {
+                    Assert.StartsWith("EFatura Mükellefleri Import Edilirken Hata:", Ekran.Calistir(() => Ekran.Al<Button>(f, "button2").PerformClick(), DialogResult.OK)[1]);
+                    Assert.Single(Ekran.Sql("SELECT ID FROM TBL_CARI_EFATURA_STATUS WHERE IDENTIFIER = '5550001699'").Rows);
+                    File.WriteAllText(dosya, "IDENTIFIER;ALIAS;TITLE;TYPE;UNIT;REGISTER_TIME\n" +
+                        "5550001601;urn:mail:gb@dosya.test;DOSYA TİCARET A.Ş.;OZEL;GB;2020-05-01T10:00:00\n" +
+                        "5550001601;urn:mail:pk@dosya.test;DOSYA TİCARET A.Ş.;OZEL;PK;2020-05-01T10:00:00\n" +
+                        "5550001602;urn:mail:pk@kamu.test;DOSYA KAMU;KAMU;PK;2021-06-02T11:00:00\n");
                     var mesajlar = Ekran.Calistir(() => Ekran.Al<Button>(f, "button2").PerformClick(), DialogResult.OK);
                     Assert.Equal(new[] { "EFatura Mükellefleri Import Edilecek.\r\nDevam Etmek İstediğinize Emin misiniz?" }, mesajlar);
                     Assert.Contains("Tüm Carilerin GIB Sorgusu Tamamlandı.", Ekran.Al<TextBox>(f, "edtLog").Text);

@@ -213,8 +213,8 @@ namespace MelmeTec.Tests
                 Assert.Equal(new[] { "Hatalı Şifre" }, Ekran.Calistir(() => kaldir.PerformClick(), sifre("yanlis")));
                 Assert.Equal(1, Ekran.Sql("SELECT ID FROM TBL_EFATURA_SEND WHERE BELGEKODU = @p0", kod).Rows.Count);
 
-                Assert.Equal(new[] { "Belgeyi Gönderilen Faturalar Bölümünden Kaldırmak İstiyor musunuz?" },
-                    Ekran.Calistir(() => kaldir.PerformClick(), sifre("ADMIN_PASSWORD_PLACEHOLDER"), DialogResult.OK));
+                Ekran.BaglantiKapanir("GONDSIL", () => Assert.Equal(new[] { "Belgeyi Gönderilen Faturalar Bölümünden Kaldırmak İstiyor musunuz?" },
+                    Ekran.Calistir(() => kaldir.PerformClick(), sifre("ADMIN_PASSWORD_PLACEHOLDER"), DialogResult.OK)));
                 Assert.Empty(Ekran.Sql("SELECT ID FROM TBL_EFATURA_SEND WHERE BELGEKODU = @p0", kod).Rows);
                 Assert.DoesNotContain(kod, Kodlar(grd));
 
@@ -238,7 +238,7 @@ namespace MelmeTec.Tests
                 Assert.Equal("İPTAL EDİLDİ", r.Cells["STATUSDESCRIPTIONSEND"].Value);
                 Assert.Equal(DBNull.Value, r.Cells["BELGEIDSEND"].Value);
 
-                Ekran.Calistir(() => Ekran.Al<Button>(f, "btnSorguSend").PerformClick(), DialogResult.OK);
+                Ekran.BaglantiKapanir("GONDILISKI", () => Ekran.Calistir(() => Ekran.Al<Button>(f, "btnSorguSend").PerformClick(), DialogResult.OK));
                 Assert.Equal("İPTAL EDİLDİ", Satir(grd, kod).Cells["STATUSDESCRIPTIONSEND"].Value);
                 Ekran.Cagir(Ekran.Al<CheckBox>(f, "chkDurum"), "OnClick", EventArgs.Empty);
                 Assert.DoesNotContain(kod, Kodlar(grd));
@@ -265,6 +265,10 @@ namespace MelmeTec.Tests
 
                 Assert.Equal(a, suz("Belge Kodu", "GZA-"));
                 Assert.Equal(new[] { a[1] }, suz("Tutar", "60"));
+                Assert.Equal(new[] { a[0] }, suz("Tutar", "120,00"));
+                Assert.Equal(new[] { "Lütfen Geçerli Bir Tutar Giriniz.!" }, Ekran.Calistir(() => suz("Tutar", "altmış")));
+                Assert.Equal(new[] { "Lütfen Geçerli Bir Tarih Giriniz.!" }, Ekran.Calistir(() => suz("Belge Tarihi", "Şubat")));
+                Assert.Equal(new[] { a[1] }, suz("ID", Ekran.Sql("SELECT ID FROM TBL_EFATURA_SEND WHERE BELGEKODU = @p0", a[1]).Rows[0][0].ToString()));
                 Assert.Equal(a, suz("Belge Tarihi", gun.ToShortDateString()));
                 Assert.Equal(a.Concat(new[] { "2" }), suz("Belge Kodu", ""));
             }

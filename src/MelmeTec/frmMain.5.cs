@@ -44,9 +44,11 @@ namespace MelmeTec
                             }
                             catch (Exception ex)
                             {
+                                Conn.Close();
                                 Log("Yazdırıldı Bilgisi Kaydedilirken Hata : " + ex.Message.ToString());
                                 return;
                             }
+                            Conn.Close();
                             ((DataRowView)grdReceive.Rows[e.RowIndex].DataBoundItem)["ISPRINT"] = true;
                             grdReceive.Refresh();                         
                         }
@@ -85,6 +87,7 @@ namespace MelmeTec
 
             if (!tester.Zalmezo_Login())
             {
+                Conn.Close();
                 MessageBox.Show("ZALMEZO Bağlanılamadı. Lütfen Tekrar Deneyiniz.!");
                 return;
             }
@@ -158,6 +161,7 @@ namespace MelmeTec
                             }
                             catch (Exception ex)
                             {
+                                Conn.Close();
                                 Log("Gönderilen Faturaların Durum Kodu Bilgisi Kaydedilirken Hata : " + ex.Message.ToString());
                                 tester.Zalmezo_Logout();
                                 return;
@@ -165,6 +169,7 @@ namespace MelmeTec
                         }               
                     }
             }
+            Conn.Close();
 
             // Logout runs only after the full loop; every early return above logs out itself so
             // the session is not left open.
@@ -254,6 +259,7 @@ namespace MelmeTec
                     Log("TEMEL YADA TİCARİ Fatura Bilgisi Cariye Kaydedilirken Hata : " + ex.Message.ToString());
                     return;
                 }
+                Conn.Close();
                 Log(r.Cells["CARIADI"].Value.ToString() + " İsimli Cari Ticari Fatura Çalışacak Şekilde İşaretlendi.");
                 // The in-memory flag is set only after the UPDATE ran without error, keeping
                 // CariList in line with the table.
@@ -307,6 +313,7 @@ namespace MelmeTec
                     Log("TEMEL YADA TİCARİ Fatura Bilgisi Cariye Kaydedilirken Hata : " + ex.Message.ToString());
                     return;
                 }
+                Conn.Close();
                 Log(r.Cells["CARIADI"].Value.ToString() + " İsimli Cari Temel Fatura Çalışacak Şekilde İşaretlendi.");
                 // Same rule as the commercial marking: memory follows the database only on
                 // success.
@@ -417,6 +424,7 @@ namespace MelmeTec
 
             if (!tester.Zalmezo_Login())
             {
+                Conn.Close();
                 MessageBox.Show("ZALMEZO Bağlanılamadı. Lütfen Tekrar Deneyiniz.!");
                 return;
             }
@@ -436,6 +444,7 @@ namespace MelmeTec
                             }
                             catch (Exception ex)
                             {
+                                Conn.Close();
                                 Log("Alınan Faturaların Durum Kodu Bilgisi Sorgulanırken Hata : " + ex.Message.ToString());
                                 tester.Zalmezo_Logout();
                                 return;
@@ -488,6 +497,7 @@ namespace MelmeTec
                             }
                             catch (Exception ex)
                             {
+                                Conn.Close();
                                 Log("Alınan Faturaların Durum Kodu Bilgisi Kaydedilirken Hata : " + ex.Message.ToString());
                                 tester.Zalmezo_Logout();
                                 return;
@@ -495,12 +505,15 @@ namespace MelmeTec
                         }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Conn.Close();
+                Log("Alınan Faturaların Durumu Sorgulanırken Hata : " + ex.Message.ToString());
                 tester.Zalmezo_Logout();
                 return;
             }
 
+            Conn.Close();
             tester.Zalmezo_Logout();
             ReceiveReport();
             Log("Alınan Faturaların Durumu Sorgusu Tamamlandı.");
@@ -585,6 +598,7 @@ namespace MelmeTec
                         Log(VergiNo + " Vergi Nolu "+r.Cells["CARIADI"].Value.ToString() + " İsimli Cariye Ait Aktif Posta Kutusu İşaretlenirken Hata : " + ex.Message.ToString());
                         return;
                     }
+                    Conn.Close();
                     Log(VergiNo + " Vergi Nolu " + r.Cells["CARIADI"].Value.ToString() + " İsimli Cariye Ait Aktif Posta Kutusu Seçildi");
 
                     // The pending list is reloaded only after the mailbox was saved.

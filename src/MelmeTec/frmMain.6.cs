@@ -8,6 +8,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -49,11 +50,14 @@ namespace MelmeTec
                 Log("EFatura Mükellefleri Dosyadan Import Ediliyor...");
                 Application.DoEvents();
 
-                SqlCommand cmd = new SqlCommand("TRUNCATE TABLE TBL_CARI_EFATURA_STATUS", myConn);
+                // The table is emptied and filled in one transaction, so a failed import leaves it
+                // as it was.
+                SqlTransaction importTrans = myConn.BeginTransaction();
+                SqlCommand cmd = new SqlCommand("TRUNCATE TABLE TBL_CARI_EFATURA_STATUS", myConn, importTrans);
                 cmd.CommandType = System.Data.CommandType.Text;
                 cmd.ExecuteNonQuery();
 
-                cmd = new SqlCommand("SP_IMPORT_FILE", myConn);
+                cmd = new SqlCommand("SP_IMPORT_FILE", myConn, importTrans);
                 cmd.CommandTimeout = 6000;
                 cmd.CommandType = System.Data.CommandType.StoredProcedure;
                 cmd.Parameters.Add("@FILENAME", System.Data.SqlDbType.NVarChar, 500);
@@ -63,8 +67,22 @@ namespace MelmeTec
                 cmd.Parameters["@FILENAME"].Value = FilePath;
                 cmd.Parameters["@FILETYPE"].Value = 999; //GİB
 
-                cmd.ExecuteNonQuery();
+                try
+                {
+                    cmd.ExecuteNonQuery();
+                }
+                catch (Exception ex)
+                {
+                    importTrans.Rollback();
+                    myConn.Close();
+                    MessageBox.Show("EFatura Mükellefleri Import Edilirken Hata:" + ex.Message.ToString());
+                    Log("EFatura Mükellefleri Import Edilirken Hata:" + ex.Message.ToString());
+                    return;
+                }
+                importTrans.Commit();
 
+                // The file of an earlier import is replaced by this one.
+                File.Delete(FilePath + "2");
                 File.Move(FilePath, FilePath + "2");
                 IniFiles.IniFile ini = new IniFiles.IniFile(null);
                 DateTime dt;
@@ -108,6 +126,7 @@ namespace MelmeTec
 
             if (!tester.Zalmezo_Login())
             {
+                myConn.Close();
                 MessageBox.Show("ZALMEZO Bağlanılamadı. Lütfen Tekrar Deneyiniz.!");
             }
             else
@@ -146,6 +165,7 @@ namespace MelmeTec
                     Log("requestError INTL_TXN_ID:" + requestError.INTL_TXN_ID.ToString());
                     Log("requestError STACKTRACE:" + requestError.STACKTRACE);
 
+                    myConn.Close();
                     tester.Zalmezo_Logout();
                     return;
 
@@ -160,6 +180,7 @@ namespace MelmeTec
                     Log("FaultException fault reason:" + faultException.Reason?.ToString());
                     Log("FaultException :" + faultException.ToString());
 
+                    myConn.Close();
                     tester.Zalmezo_Logout();
                     return;
                 }
@@ -170,6 +191,7 @@ namespace MelmeTec
                     Log("Exception data:" + faultException.Data?.ToString());
                     Log("Exception message:" + faultException.ToString());
 
+                    myConn.Close();
                     tester.Zalmezo_Logout();
                     return;
                 }
@@ -361,6 +383,7 @@ namespace MelmeTec
                 Log((grdMain.CurrentRow.Cells["BELGEKODU"]).Value + " Kodlu Belge Manuel Olarak İşarelenirken Hata : " + eFaturaSendInsert.Message.ToString());
                 return;
             }
+            myConn.Close();
             Log((grdMain.CurrentRow.Cells["BELGEKODU"]).Value.ToString() + " Kodlu Belgenin Gönderildi Bilgisi Manuel Olarak İşaretlendi");
             GonderilecekReport();
         }
@@ -413,6 +436,7 @@ namespace MelmeTec
                                 Log((grdSend.CurrentRow.Cells["BELGEKODUSEND"]).Value + " Kodlu Belge Gönderilen Faturalardan Silinirken Hata : " + eFaturaSendInsert.Message.ToString());
                                 return;
                             }
+                            myConn.Close();
                             Log((grdSend.CurrentRow.Cells["BELGEKODUSEND"]).Value.ToString() + " Kodlu " + grdSend.CurrentRow.Cells["HAREKETTIPISEND"].Value.ToString() + " Gönderilen Faturalardan Silindi");
                             SendReport();
                         }
@@ -528,11 +552,23 @@ namespace MelmeTec
             else
             {
                 if (((ComboboxItem)cbxReceiveFields.SelectedItem).Text.ToLower().IndexOf("tutar") > -1)
-                    (grdReceive.DataSource as DataTable).DefaultView.RowFilter = ((ComboboxItem)cbxReceiveFields.SelectedItem).Value + " = " + txtReceiveFilter.Text;
+                {
+                    // The amount is read with either a point or a comma as the decimal separator.
+                    if (decimal.TryParse(txtReceiveFilter.Text.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out decimal Tutar))
+                        (grdReceive.DataSource as DataTable).DefaultView.RowFilter = ((ComboboxItem)cbxReceiveFields.SelectedItem).Value + " = " + Tutar.ToString(CultureInfo.InvariantCulture);
+                    else
+                        MessageBox.Show("Lütfen Geçerli Bir Tutar Giriniz.!");
+                }
                 else if (((ComboboxItem)cbxReceiveFields.SelectedItem).Text.ToLower().IndexOf("tarih") > -1)
-                    (grdReceive.DataSource as DataTable).DefaultView.RowFilter = ((ComboboxItem)cbxReceiveFields.SelectedItem).Value + " = '" + txtReceiveFilter.Text.Replace("'", "''") + "'";
+                {
+                    if (DateTime.TryParse(txtReceiveFilter.Text, out DateTime Tarih))
+                        (grdReceive.DataSource as DataTable).DefaultView.RowFilter = ((ComboboxItem)cbxReceiveFields.SelectedItem).Value + " = '" + txtReceiveFilter.Text.Replace("'", "''") + "'";
+                    else
+                        MessageBox.Show("Lütfen Geçerli Bir Tarih Giriniz.!");
+                }
+                // Other columns are searched as text, whatever their type (numbers, yes/no).
                 else
-                    (grdReceive.DataSource as DataTable).DefaultView.RowFilter = ((ComboboxItem)cbxReceiveFields.SelectedItem).Value + " LIKE '%" + txtReceiveFilter.Text.Replace("'", "''") + "%'";
+                    (grdReceive.DataSource as DataTable).DefaultView.RowFilter = "Convert(" + ((ComboboxItem)cbxReceiveFields.SelectedItem).Value + ", 'System.String') LIKE '%" + txtReceiveFilter.Text.Replace("'", "''") + "%'";
 
             }
             grdReceive.Refresh();
@@ -545,11 +581,23 @@ namespace MelmeTec
             else
             {
                 if (((ComboboxItem)cbxSendFields.SelectedItem).Text.ToLower().IndexOf("tutar") > -1)
-                    (grdSend.DataSource as DataTable).DefaultView.RowFilter = ((ComboboxItem)cbxSendFields.SelectedItem).Value + " = " + txtSendFilter.Text;
+                {
+                    // The amount is read with either a point or a comma as the decimal separator.
+                    if (decimal.TryParse(txtSendFilter.Text.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out decimal Tutar))
+                        (grdSend.DataSource as DataTable).DefaultView.RowFilter = ((ComboboxItem)cbxSendFields.SelectedItem).Value + " = " + Tutar.ToString(CultureInfo.InvariantCulture);
+                    else
+                        MessageBox.Show("Lütfen Geçerli Bir Tutar Giriniz.!");
+                }
                 else if (((ComboboxItem)cbxSendFields.SelectedItem).Text.ToLower().IndexOf("tarih") > -1)
-                    (grdSend.DataSource as DataTable).DefaultView.RowFilter = ((ComboboxItem)cbxSendFields.SelectedItem).Value + " = '" + txtSendFilter.Text.Replace("'", "''") + "'";
+                {
+                    if (DateTime.TryParse(txtSendFilter.Text, out DateTime Tarih))
+                        (grdSend.DataSource as DataTable).DefaultView.RowFilter = ((ComboboxItem)cbxSendFields.SelectedItem).Value + " = '" + txtSendFilter.Text.Replace("'", "''") + "'";
+                    else
+                        MessageBox.Show("Lütfen Geçerli Bir Tarih Giriniz.!");
+                }
+                // Other columns are searched as text, whatever their type (numbers, yes/no).
                 else
-                    (grdSend.DataSource as DataTable).DefaultView.RowFilter = ((ComboboxItem)cbxSendFields.SelectedItem).Value + " LIKE '%" + txtSendFilter.Text.Replace("'", "''") + "%'";
+                    (grdSend.DataSource as DataTable).DefaultView.RowFilter = "Convert(" + ((ComboboxItem)cbxSendFields.SelectedItem).Value + ", 'System.String') LIKE '%" + txtSendFilter.Text.Replace("'", "''") + "%'";
             }
             grdSend.Refresh();
         }

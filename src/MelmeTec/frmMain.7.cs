@@ -223,6 +223,8 @@ namespace MelmeTec
 
         private void FaturaOnIzleme()
         {
+            if (grdMain.CurrentRow == null)
+                return;
             bool isEArsiv = false;
             string doc = GetFaturaXML(grdMain.CurrentRow.Cells["BELGEID"].Value.ToString(), grdMain.CurrentRow.Cells["HAREKETTIPID"].Value.ToString(), out isEArsiv);
             if (doc == "")

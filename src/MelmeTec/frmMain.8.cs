@@ -35,8 +35,10 @@ namespace MelmeTec
                 if (Convert.ToDateTime(DataGridViewRow1.Cells["BELGETARIHI"].Value) <
                     Convert.ToDateTime(DataGridViewRow2.Cells["BELGETARIHI"].Value))
                     return -1;
-                // Equal dates also return 1, so ties never compare as equal and their relative
-                // order after sorting is not fixed.
+                // Rows of the same date keep their order in the grid.
+                if (Convert.ToDateTime(DataGridViewRow1.Cells["BELGETARIHI"].Value) ==
+                    Convert.ToDateTime(DataGridViewRow2.Cells["BELGETARIHI"].Value))
+                    return DataGridViewRow1.Index.CompareTo(DataGridViewRow2.Index);
                 return 1;
             }
         }
@@ -69,7 +71,9 @@ namespace MelmeTec
                 // AcceptButton lets Enter confirm the same way as clicking the button.
                 prompt.AcceptButton = confirmation;
 
-                return prompt.ShowDialog() == DialogResult.OK ? textBox.Text : "";
+                string Sonuc = prompt.ShowDialog() == DialogResult.OK ? textBox.Text : "";
+                prompt.Dispose();
+                return Sonuc;
             }
         }
     }
