@@ -424,7 +424,7 @@ namespace MelmeTec.Tests
             Ekran.Sql("DELETE FROM TBL_CARI_EFATURA_STATUS WHERE IDENTIFIER IN (@p0, @p1)", Karsi, Belediye);
             using (var f = Ekran.AnaForm())
             {
-                var mesajlar = Ekran.Calistir(() => Ekran.Al<Button>(f, "button2").PerformClick(), DialogResult.OK);
+                var mesajlar = Ekran.Calistir(() => Ekran.Al<Button>(f, "btnEFaturaCarileri").PerformClick(), DialogResult.OK);
                 Assert.Equal(new[] { "EFatura Sistemindeki Tüm Cariler Sorgulanacak.\r\nDevam Etmek İstediğinize Emin misiniz?" }, mesajlar);
                 Assert.Contains("2 Adet Posta Kutusu Eklendi.", Ekran.Al<TextBox>(f, "edtLog").Text);
             }
@@ -446,13 +446,13 @@ namespace MelmeTec.Tests
             {
                 using (var f = Ekran.AnaForm())
                 {
-                    Assert.StartsWith("EFatura Mükellefleri Import Edilirken Hata:", Ekran.Calistir(() => Ekran.Al<Button>(f, "button2").PerformClick(), DialogResult.OK)[1]);
+                    Assert.StartsWith("EFatura Mükellefleri Import Edilirken Hata:", Ekran.Calistir(() => Ekran.Al<Button>(f, "btnEFaturaCarileri").PerformClick(), DialogResult.OK)[1]);
                     Assert.Single(Ekran.Sql("SELECT ID FROM TBL_CARI_EFATURA_STATUS WHERE IDENTIFIER = '5550001699'").Rows);
                     File.WriteAllText(dosya, "IDENTIFIER;ALIAS;TITLE;TYPE;UNIT;REGISTER_TIME\n" +
                         "5550001601;urn:mail:gb@dosya.test;DOSYA TİCARET A.Ş.;OZEL;GB;2020-05-01T10:00:00\n" +
                         "5550001601;urn:mail:pk@dosya.test;DOSYA TİCARET A.Ş.;OZEL;PK;2020-05-01T10:00:00\n" +
                         "5550001602;urn:mail:pk@kamu.test;DOSYA KAMU;KAMU;PK;2021-06-02T11:00:00\n");
-                    var mesajlar = Ekran.Calistir(() => Ekran.Al<Button>(f, "button2").PerformClick(), DialogResult.OK);
+                    var mesajlar = Ekran.Calistir(() => Ekran.Al<Button>(f, "btnEFaturaCarileri").PerformClick(), DialogResult.OK);
                     Assert.Equal(new[] { "EFatura Mükellefleri Import Edilecek.\r\nDevam Etmek İstediğinize Emin misiniz?" }, mesajlar);
                     Assert.Contains("Tüm Carilerin GIB Sorgusu Tamamlandı.", Ekran.Al<TextBox>(f, "edtLog").Text);
                 }
@@ -475,7 +475,7 @@ namespace MelmeTec.Tests
         {
             using (var f = Ekran.AnaForm())
             {
-                var dugme = Ekran.Al<Button>(f, "button2");
+                var dugme = Ekran.Al<Button>(f, "btnEFaturaCarileri");
                 SagTik(dugme);
                 var mesajlar = Ekran.Calistir(() => Ekran.Al<ToolStripMenuItem>(f, "eFaturaCarisiKayıtTarihiSorgulamaToolStripMenuItem").PerformClick(),
                     (Action<Form>)(d =>

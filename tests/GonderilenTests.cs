@@ -207,7 +207,7 @@ namespace MelmeTec.Tests
                 var kod = Gonder(f, gun, "GKA", "5550000211", false, 120m)[0];
                 var grd = Rapor(f, gun);
                 grd.CurrentCell = Satir(grd, kod).Cells["BELGEKODUSEND"];
-                var kaldir = Ekran.Al<ToolStripMenuItem>(f, "toolStripMenuItem3");
+                var kaldir = Ekran.Al<ToolStripMenuItem>(f, "mnuKaldirSend");
                 Func<string, Action<Form>> sifre = s => d => { d.Controls.OfType<TextBox>().Single().Text = s; d.DialogResult = DialogResult.OK; };
 
                 Assert.Equal(new[] { "Hatalı Şifre" }, Ekran.Calistir(() => kaldir.PerformClick(), sifre("yanlis")));

@@ -101,7 +101,7 @@ namespace MelmeTec
             this.SENDERGB = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.TARGETPK = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.popSend = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuKaldirSend = new System.Windows.Forms.ToolStripMenuItem();
             this.gönderilenEvrağınOrionİleİlişkisiniKaldırToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuUBLSend = new System.Windows.Forms.ToolStripMenuItem();
             this.listedekiTümBelgeleriUblOlarakİndirToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
@@ -184,7 +184,7 @@ namespace MelmeTec
             this.label20 = new System.Windows.Forms.Label();
             this.pnlBottom = new System.Windows.Forms.Panel();
             this.btnEFatura = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
+            this.btnEFaturaCarileri = new System.Windows.Forms.Button();
             this.popButton = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.eFaturaCarisiKayıtTarihiSorgulamaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.lblInfo = new System.Windows.Forms.Label();
@@ -892,7 +892,7 @@ namespace MelmeTec
             // popSend
             // 
             this.popSend.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem3,
+            this.mnuKaldirSend,
             this.gönderilenEvrağınOrionİleİlişkisiniKaldırToolStripMenuItem,
             this.mnuUBLSend,
             this.listedekiTümBelgeleriUblOlarakİndirToolStripMenuItem1});
@@ -900,12 +900,12 @@ namespace MelmeTec
             this.popSend.Size = new System.Drawing.Size(301, 92);
             this.popSend.Opening += new System.ComponentModel.CancelEventHandler(this.popSend_Opening);
             // 
-            // toolStripMenuItem3
+            // mnuKaldirSend
             // 
-            this.toolStripMenuItem3.Name = "toolStripMenuItem3";
-            this.toolStripMenuItem3.Size = new System.Drawing.Size(300, 22);
-            this.toolStripMenuItem3.Text = "Belgeyi Gönderilen Faturalardan Kaldır";
-            this.toolStripMenuItem3.Click += new System.EventHandler(this.toolStripMenuItem3_Click_1);
+            this.mnuKaldirSend.Name = "mnuKaldirSend";
+            this.mnuKaldirSend.Size = new System.Drawing.Size(300, 22);
+            this.mnuKaldirSend.Text = "Belgeyi Gönderilen Faturalardan Kaldır";
+            this.mnuKaldirSend.Click += new System.EventHandler(this.mnuKaldirSend_Click);
             // 
             // gönderilenEvrağınOrionİleİlişkisiniKaldırToolStripMenuItem
             // 
@@ -1191,7 +1191,7 @@ namespace MelmeTec
             this.grdReceive.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.grdReceive.Size = new System.Drawing.Size(986, 334);
             this.grdReceive.TabIndex = 1;
-            this.grdReceive.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellContentClick);
+            this.grdReceive.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdReceive_CellContentClick);
             this.grdReceive.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdReceive_CellDoubleClick);
             this.grdReceive.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.grdReceive_CellFormatting);
             // 
@@ -1348,14 +1348,14 @@ namespace MelmeTec
             this.mnuKabul.Name = "mnuKabul";
             this.mnuKabul.Size = new System.Drawing.Size(290, 22);
             this.mnuKabul.Text = "Faturayı Kabul Et";
-            this.mnuKabul.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.mnuKabul.Click += new System.EventHandler(this.mnuKabul_Click);
             // 
             // mnuRet
             // 
             this.mnuRet.Name = "mnuRet";
             this.mnuRet.Size = new System.Drawing.Size(290, 22);
             this.mnuRet.Text = "Faturayı Reddet";
-            this.mnuRet.Click += new System.EventHandler(this.toolStripMenuItem2_Click);
+            this.mnuRet.Click += new System.EventHandler(this.mnuRet_Click);
             // 
             // mnuSplit
             // 
@@ -1669,7 +1669,7 @@ namespace MelmeTec
             // pnlBottom
             // 
             this.pnlBottom.Controls.Add(this.btnEFatura);
-            this.pnlBottom.Controls.Add(this.button2);
+            this.pnlBottom.Controls.Add(this.btnEFaturaCarileri);
             this.pnlBottom.Controls.Add(this.lblInfo);
             this.pnlBottom.Controls.Add(this.pBar);
             this.pnlBottom.Controls.Add(this.btnClose);
@@ -1691,18 +1691,18 @@ namespace MelmeTec
             this.btnEFatura.UseVisualStyleBackColor = true;
             this.btnEFatura.Click += new System.EventHandler(this.btnEFatura_Click);
             // 
-            // button2
+            // btnEFaturaCarileri
             // 
-            this.button2.ContextMenuStrip = this.popButton;
-            this.button2.Image = global::MelmeTec.Properties.Resources.folder_users_icon;
-            this.button2.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.button2.Location = new System.Drawing.Point(162, 6);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(190, 36);
-            this.button2.TabIndex = 1;
-            this.button2.Text = "EFatura Carilerini Sorgula";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btnEFaturaCarileri.ContextMenuStrip = this.popButton;
+            this.btnEFaturaCarileri.Image = global::MelmeTec.Properties.Resources.folder_users_icon;
+            this.btnEFaturaCarileri.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnEFaturaCarileri.Location = new System.Drawing.Point(162, 6);
+            this.btnEFaturaCarileri.Name = "btnEFaturaCarileri";
+            this.btnEFaturaCarileri.Size = new System.Drawing.Size(190, 36);
+            this.btnEFaturaCarileri.TabIndex = 1;
+            this.btnEFaturaCarileri.Text = "EFatura Carilerini Sorgula";
+            this.btnEFaturaCarileri.UseVisualStyleBackColor = true;
+            this.btnEFaturaCarileri.Click += new System.EventHandler(this.btnEFaturaCarileri_Click);
             // 
             // popButton
             // 

@@ -321,7 +321,7 @@ namespace MelmeTec
             }
         }
 
-        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        private void mnuKabul_Click(object sender, EventArgs e)
         {
             if (grdReceive.CurrentRow == null)
                 return;
@@ -362,7 +362,7 @@ namespace MelmeTec
             mnuSplit.Visible = Status;
         }
 
-        private void toolStripMenuItem2_Click(object sender, EventArgs e)
+        private void mnuRet_Click(object sender, EventArgs e)
         {
             if (grdReceive.CurrentRow == null)
                 return;

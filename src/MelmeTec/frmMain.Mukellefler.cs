@@ -24,7 +24,7 @@ namespace MelmeTec
         /// the full list is bulk-imported from that file first, then only registrations since the
         /// saved checkpoint are fetched online.
         /// </summary>
-        private void button2_Click(object sender, EventArgs e)
+        private void btnEFaturaCarileri_Click(object sender, EventArgs e)
         {
             DialogResult dlgResult;
             SqlConnection myConn;
@@ -388,7 +388,7 @@ namespace MelmeTec
             GonderilecekReport();
         }
 
-        private void toolStripMenuItem3_Click_1(object sender, EventArgs e)
+        private void mnuKaldirSend_Click(object sender, EventArgs e)
         {
             string strPassword = Prompt.ShowDialog("Lütfen Şifreyi Giriniz", "Şifre Girişi");
             if (strPassword != "ADMIN_PASSWORD_PLACEHOLDER")

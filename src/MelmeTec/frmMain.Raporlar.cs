@@ -515,7 +515,7 @@ namespace MelmeTec
             if (edtIlkTarihRec.Value > edtSonTarihRec.Value) edtSonTarihRec.Value = edtIlkTarihRec.Value;
         }
 
-        private void dataGridView1_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        private void grdReceive_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
 
         }

@@ -116,7 +116,7 @@ namespace MelmeTec
         private ToolStripMenuItem aktifPostaKutusuSeçimiToolStripMenuItem;
         private ToolStripSeparator toolStripMenuItem5;
         private ToolStripMenuItem aktifSatırdakiFaturayıEFaturaSistemineGönderToolStripMenuItem;
-        private Button button2;
+        private Button btnEFaturaCarileri;
         private Button btnSorgu;
         private ToolStripSeparator mnuSplit;
         private ToolStripMenuItem pDFOlarakİndirToolStripMenuItem;
@@ -125,7 +125,7 @@ namespace MelmeTec
         private ToolStripMenuItem aktifSatırdakiFaturayıGönderildiOlarakİşaretleToolStripMenuItem;
         private Label label19;
         private ContextMenuStrip popSend;
-        private ToolStripMenuItem toolStripMenuItem3;
+        private ToolStripMenuItem mnuKaldirSend;
         private ToolStripMenuItem mnuUBLSend;
         private Timer tmrMesaj;
         private Timer tmrKayan;
