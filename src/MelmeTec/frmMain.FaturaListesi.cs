@@ -366,7 +366,7 @@ namespace MelmeTec
                     chkGonderilecek.Checked = true;
             }
 
-            tester = new MelmeTecConnectorClientLibrary.Tester(edmuserName, edmpassword, "MelmeTecPort74");
+            tester = new MelmeTecConnectorClientLibrary.Tester(zalmezoUserName, zalmezoPassword, "MelmeTecPort74");
 
             ds = new DataSet();
 

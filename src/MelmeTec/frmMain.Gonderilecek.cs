@@ -124,14 +124,14 @@ namespace MelmeTec
             }
             if (CariList.Count > 0)
             {
-                IniFile INI_Edmss = new IniFile(null);
+                IniFile ini = new IniFile(null);
                 DateTime sonKayitTarihi;
                 try
                 {
                     // If the last check date is missing or cannot be read, a date about 82 years
                     // back is used, so every customer counts as never checked. The value is only
                     // logged here.
-                    sonKayitTarihi = Convert.ToDateTime(INI_Edmss.Read("SON_KONTROL_TARIHI", "KONTROL").ToString());
+                    sonKayitTarihi = Convert.ToDateTime(ini.Read("SON_KONTROL_TARIHI", "KONTROL").ToString());
                 }
                 catch { sonKayitTarihi = DateTime.Now.AddDays(-30000); }
                 Log("Gönderilecek Faturalar Raporundaki Cariler GIB Portalında Sorgulanıyor... Son Kayıt Tarihi =" + sonKayitTarihi.ToShortDateString());
@@ -216,7 +216,7 @@ namespace MelmeTec
                     }
                     // The last check time is saved only after every customer has been queried with
                     // no exception.
-                    INI_Edmss.Write("SON_KONTROL_TARIHI", DateTime.Now.ToString(), "KONTROL");
+                    ini.Write("SON_KONTROL_TARIHI", DateTime.Now.ToString(), "KONTROL");
 
                 }
                 catch (System.Exception x)
@@ -707,14 +707,14 @@ namespace MelmeTec
                         {
                             try
                             {
-                                SqlCommand cmdqPosMuhasebe = new SqlCommand("SP_EFATURA_MUHASEBE_INSERT", Conn_DB);
-                                cmdqPosMuhasebe.CommandType = CommandType.StoredProcedure;
-                                cmdqPosMuhasebe.Parameters.Add("@BELGEID", SqlDbType.Int);
-                                cmdqPosMuhasebe.Parameters["@BELGEID"].Value = Fatura.FaturaID;
-                                cmdqPosMuhasebe.Parameters.Add("@HAREKETTIPID", SqlDbType.Int);
-                                cmdqPosMuhasebe.Parameters["@HAREKETTIPID"].Value = Fatura.HareketTipID;
+                                SqlCommand cmdqMuhasebe = new SqlCommand("SP_EFATURA_MUHASEBE_INSERT", Conn_DB);
+                                cmdqMuhasebe.CommandType = CommandType.StoredProcedure;
+                                cmdqMuhasebe.Parameters.Add("@BELGEID", SqlDbType.Int);
+                                cmdqMuhasebe.Parameters["@BELGEID"].Value = Fatura.FaturaID;
+                                cmdqMuhasebe.Parameters.Add("@HAREKETTIPID", SqlDbType.Int);
+                                cmdqMuhasebe.Parameters["@HAREKETTIPID"].Value = Fatura.HareketTipID;
 
-                                cmdqPosMuhasebe.ExecuteNonQuery();
+                                cmdqMuhasebe.ExecuteNonQuery();
                             }
                             catch (System.Exception x)
                             {
@@ -738,11 +738,11 @@ namespace MelmeTec
 
             DialogResult result = MessageBox.Show("Seçilen Belgeleri EFatura Sistemine Göndermek İstediğinize Emin misiniz?", "Uyarı", MessageBoxButtons.OKCancel);
             if (result != DialogResult.OK) return;
-            // Selected rows are sorted with MyComparer before sending, so the numbers are assigned
-            // in that order and not in selection order.
+            // Selected rows are sorted with BelgeTarihiComparer before sending, so the numbers are
+            // assigned in that order and not in selection order.
             System.Collections.ArrayList sortingList = new System.Collections.ArrayList();
             sortingList.AddRange(grdMain.SelectedRows);
-            sortingList.Sort(new MyComparer());
+            sortingList.Sort(new BelgeTarihiComparer());
             foreach (DataGridViewRow row in sortingList)
             {
                 // Rows that the report did not mark as sendable are skipped. This includes the

@@ -210,12 +210,12 @@ namespace MelmeTec
                 retval.Direction = ParameterDirection.ReturnValue;
                 cmd.Parameters.Add(retval);
 
-                var pkurl = accounts.Where(usr => usr.UNIT == "PK").ToList();
-                pBar.Maximum = pkurl.Count();
+                var pkUsers = accounts.Where(usr => usr.UNIT == "PK").ToList();
+                pBar.Maximum = pkUsers.Count();
                 pBar.Value = 0;
                 int record = 0;
 
-                foreach (GIBUSER usr in pkurl)
+                foreach (GIBUSER usr in pkUsers)
                 {
                     record++;
                     if (record % 50 == 0)
@@ -256,9 +256,9 @@ namespace MelmeTec
 
                 _ini.Write("SON_KONTROL_TARIHI", System.DateTime.Now.ToString(), "KONTROL");
 
-                if (pkurl.Count() > 0)
+                if (pkUsers.Count() > 0)
                 {
-                    Log(pkurl.Count().ToString() + " Adet Posta Kutusu Eklendi.");
+                    Log(pkUsers.Count().ToString() + " Adet Posta Kutusu Eklendi.");
                 }
                 Log("Tüm Carilerin GIB Sorgusu Tamamlandı.");
                 tester.Zalmezo_Logout();
@@ -377,10 +377,10 @@ namespace MelmeTec
 
 
             }
-            catch (Exception eFaturaSendInsert)
+            catch (Exception ex)
             {
                 myConn.Close();
-                Log((grdMain.CurrentRow.Cells["BELGEKODU"]).Value + " Kodlu Belge Manuel Olarak İşarelenirken Hata : " + eFaturaSendInsert.Message.ToString());
+                Log((grdMain.CurrentRow.Cells["BELGEKODU"]).Value + " Kodlu Belge Manuel Olarak İşarelenirken Hata : " + ex.Message.ToString());
                 return;
             }
             myConn.Close();
@@ -422,18 +422,18 @@ namespace MelmeTec
 
                             try
                             {
-                                SqlCommand eFaturaSendInsert = new SqlCommand("SP_EFATURA_SEND_DELETE", myConn);
-                                eFaturaSendInsert.CommandType = System.Data.CommandType.StoredProcedure;
-                                eFaturaSendInsert.Parameters.Add("@ID", System.Data.SqlDbType.Int);
-                                eFaturaSendInsert.Parameters["@ID"].Value = grdSend.CurrentRow.Cells["IDSEND"].Value;
-                                eFaturaSendInsert.ExecuteNonQuery();
+                                SqlCommand eFaturaSendDelete = new SqlCommand("SP_EFATURA_SEND_DELETE", myConn);
+                                eFaturaSendDelete.CommandType = System.Data.CommandType.StoredProcedure;
+                                eFaturaSendDelete.Parameters.Add("@ID", System.Data.SqlDbType.Int);
+                                eFaturaSendDelete.Parameters["@ID"].Value = grdSend.CurrentRow.Cells["IDSEND"].Value;
+                                eFaturaSendDelete.ExecuteNonQuery();
 
 
                             }
-                            catch (Exception eFaturaSendInsert)
+                            catch (Exception ex)
                             {
                                 myConn.Close();
-                                Log((grdSend.CurrentRow.Cells["BELGEKODUSEND"]).Value + " Kodlu Belge Gönderilen Faturalardan Silinirken Hata : " + eFaturaSendInsert.Message.ToString());
+                                Log((grdSend.CurrentRow.Cells["BELGEKODUSEND"]).Value + " Kodlu Belge Gönderilen Faturalardan Silinirken Hata : " + ex.Message.ToString());
                                 return;
                             }
                             myConn.Close();

@@ -381,12 +381,12 @@ namespace MelmeTec
                 // The array is sized to the invoice count and filled in loop order. Only invoices
                 // reached before an exception are in it, and when the loop throws, the mark call
                 // below is skipped entirely.
-                string[] bElgeKod = new string[mList.Count];
-                int nElgeKod = 0;
+                string[] belgeKodlari = new string[mList.Count];
+                int belgeSayisi = 0;
                 foreach (TFatura mBelge in mList)
                 {
-                    bElgeKod[nElgeKod] = mBelge.BelgeKodu;
-                    nElgeKod++;
+                    belgeKodlari[belgeSayisi] = mBelge.BelgeKodu;
+                    belgeSayisi++;
 
                     objCmd.Parameters["@FATURATIPI"].Value = mBelge.FaturaTipi;
                     objCmd.Parameters["@BELGEKODU"].Value = mBelge.BelgeKodu;
@@ -484,7 +484,7 @@ namespace MelmeTec
                 try
                 {
                     Log("Belgeler Alındı Olarak Sisteme İşleniyor...");
-                    tester.Test_MarkInvoice_asRead(bElgeKod);
+                    tester.Test_MarkInvoice_asRead(belgeKodlari);
                 }
                 catch (Exception ExpMarkError)
                 {

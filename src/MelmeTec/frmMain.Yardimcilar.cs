@@ -26,7 +26,7 @@ namespace MelmeTec
         /// Orders grid rows by the BELGETARIHI cell for DataGridView.Sort; both arguments must be
         /// DataGridViewRow, or the cast yields null and the cell access throws.
         /// </summary>
-        private class MyComparer : System.Collections.IComparer
+        private class BelgeTarihiComparer : System.Collections.IComparer
         {
             int System.Collections.IComparer.Compare(object x, object y)
             {

@@ -34,8 +34,8 @@ namespace MelmeTec
 
         private string CariIDs = "";
         /////////// ZALMEZO KULLANICI AYAR (GonderenKullaniciAdi / GonderenSifre)
-        string edmuserName = ConfigurationManager.AppSettings["GonderenKullaniciAdi"].ToString();
-        string edmpassword = ConfigurationManager.AppSettings["GonderenSifre"].ToString();
+        string zalmezoUserName = ConfigurationManager.AppSettings["GonderenKullaniciAdi"].ToString();
+        string zalmezoPassword = ConfigurationManager.AppSettings["GonderenSifre"].ToString();
 
         private System.ComponentModel.IContainer components = null;
 
