@@ -25,13 +25,13 @@ namespace MelmeTec
                             SqlConnection Conn;
                             try
                             {
-                                Conn = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + global::MelmeTec.Properties.Settings.Default.UserCode.ToString());
+                                Conn = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + global::MelmeTec.Properties.Settings.Default.UserCode);
                                 Conn.Open();
                             }
                             catch (Exception ex)
                             {
-                                Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message.ToString());
-                                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message.ToString());
+                                Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message);
+                                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message);
                                 return;
                             }
                             try
@@ -45,7 +45,7 @@ namespace MelmeTec
                             catch (Exception ex)
                             {
                                 Conn.Close();
-                                Log("Yazdırıldı Bilgisi Kaydedilirken Hata : " + ex.Message.ToString());
+                                Log("Yazdırıldı Bilgisi Kaydedilirken Hata : " + ex.Message);
                                 return;
                             }
                             Conn.Close();
@@ -73,13 +73,13 @@ namespace MelmeTec
             SqlConnection Conn;
             try
             {
-                Conn = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + global::MelmeTec.Properties.Settings.Default.UserCode.ToString());
+                Conn = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + global::MelmeTec.Properties.Settings.Default.UserCode);
                 Conn.Open();
             }
             catch (Exception ex)
             {
-                Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message.ToString());
-                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message.ToString());
+                Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message);
+                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message);
                 return;
             }
 
@@ -162,7 +162,7 @@ namespace MelmeTec
                             catch (Exception ex)
                             {
                                 Conn.Close();
-                                Log("Gönderilen Faturaların Durum Kodu Bilgisi Kaydedilirken Hata : " + ex.Message.ToString());
+                                Log("Gönderilen Faturaların Durum Kodu Bilgisi Kaydedilirken Hata : " + ex.Message);
                                 tester.Zalmezo_Logout();
                                 return;
                             }
@@ -219,7 +219,7 @@ namespace MelmeTec
 
             DataGridViewRow r = grdMain.CurrentRow;
 
-            string VergiNo = r.Cells["VERGINO"].Value.ToString().Replace(" ", "").ToString();
+            string VergiNo = r.Cells["VERGINO"].Value.ToString().Replace(" ", "");
 
             if (VergiNo == "")
                 return;
@@ -235,13 +235,13 @@ namespace MelmeTec
                 SqlConnection Conn;
                 try
                 {
-                    Conn = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + global::MelmeTec.Properties.Settings.Default.UserCode.ToString());
+                    Conn = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + global::MelmeTec.Properties.Settings.Default.UserCode);
                     Conn.Open();
                 }
                 catch (Exception ex)
                 {
-                    Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message.ToString());
-                    MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message.ToString());
+                    Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message);
+                    MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message);
                     return;
                 }
                 try
@@ -256,7 +256,7 @@ namespace MelmeTec
                 catch (Exception ex)
                 {
                     Conn.Close();
-                    Log("TEMEL YADA TİCARİ Fatura Bilgisi Cariye Kaydedilirken Hata : " + ex.Message.ToString());
+                    Log("TEMEL YADA TİCARİ Fatura Bilgisi Cariye Kaydedilirken Hata : " + ex.Message);
                     return;
                 }
                 Conn.Close();
@@ -277,7 +277,7 @@ namespace MelmeTec
 
             DataGridViewRow r = grdMain.CurrentRow;
 
-            string VergiNo = r.Cells["VERGINO"].Value.ToString().Replace(" ", "").ToString();
+            string VergiNo = r.Cells["VERGINO"].Value.ToString().Replace(" ", "");
 
             if (VergiNo == "")
                 return;
@@ -289,13 +289,13 @@ namespace MelmeTec
                 SqlConnection Conn;
                 try
                 {
-                    Conn = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + global::MelmeTec.Properties.Settings.Default.UserCode.ToString());
+                    Conn = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + global::MelmeTec.Properties.Settings.Default.UserCode);
                     Conn.Open();
                 }
                 catch (Exception ex)
                 {
-                    Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message.ToString());
-                    MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message.ToString());
+                    Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message);
+                    MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message);
                     return;
                 }
                 try
@@ -310,7 +310,7 @@ namespace MelmeTec
                 catch (Exception ex)
                 {
                     Conn.Close();
-                    Log("TEMEL YADA TİCARİ Fatura Bilgisi Cariye Kaydedilirken Hata : " + ex.Message.ToString());
+                    Log("TEMEL YADA TİCARİ Fatura Bilgisi Cariye Kaydedilirken Hata : " + ex.Message);
                     return;
                 }
                 Conn.Close();
@@ -410,13 +410,13 @@ namespace MelmeTec
             SqlConnection Conn;
             try
             {
-                Conn = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + global::MelmeTec.Properties.Settings.Default.UserCode.ToString());
+                Conn = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + global::MelmeTec.Properties.Settings.Default.UserCode);
                 Conn.Open();
             }
             catch (Exception ex)
             {
-                Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message.ToString());
-                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message.ToString());
+                Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message);
+                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message);
                 return;
             }
 
@@ -445,7 +445,7 @@ namespace MelmeTec
                             catch (Exception ex)
                             {
                                 Conn.Close();
-                                Log("Alınan Faturaların Durum Kodu Bilgisi Sorgulanırken Hata : " + ex.Message.ToString());
+                                Log("Alınan Faturaların Durum Kodu Bilgisi Sorgulanırken Hata : " + ex.Message);
                                 tester.Zalmezo_Logout();
                                 return;
                             }
@@ -498,7 +498,7 @@ namespace MelmeTec
                             catch (Exception ex)
                             {
                                 Conn.Close();
-                                Log("Alınan Faturaların Durum Kodu Bilgisi Kaydedilirken Hata : " + ex.Message.ToString());
+                                Log("Alınan Faturaların Durum Kodu Bilgisi Kaydedilirken Hata : " + ex.Message);
                                 tester.Zalmezo_Logout();
                                 return;
                             }
@@ -508,7 +508,7 @@ namespace MelmeTec
             catch (Exception ex)
             {
                 Conn.Close();
-                Log("Alınan Faturaların Durumu Sorgulanırken Hata : " + ex.Message.ToString());
+                Log("Alınan Faturaların Durumu Sorgulanırken Hata : " + ex.Message);
                 tester.Zalmezo_Logout();
                 return;
             }
@@ -539,7 +539,7 @@ namespace MelmeTec
 
             DataGridViewRow r = grdMain.CurrentRow;
 
-            string VergiNo = r.Cells["VERGINO"].Value.ToString().Replace(" ", "").ToString();
+            string VergiNo = r.Cells["VERGINO"].Value.ToString().Replace(" ", "");
 
             if (VergiNo == "")
                 return;
@@ -571,13 +571,13 @@ namespace MelmeTec
                     SqlConnection Conn;
                     try
                     {
-                        Conn = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + global::MelmeTec.Properties.Settings.Default.UserCode.ToString());
+                        Conn = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + global::MelmeTec.Properties.Settings.Default.UserCode);
                         Conn.Open();
                     }
                     catch (Exception ex)
                     {
-                        Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message.ToString());
-                        MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message.ToString());
+                        Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message);
+                        MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message);
                         return;
                     }
                     try
@@ -595,7 +595,7 @@ namespace MelmeTec
                     catch (Exception ex)
                     {
                         Conn.Close();
-                        Log(VergiNo + " Vergi Nolu "+r.Cells["CARIADI"].Value.ToString() + " İsimli Cariye Ait Aktif Posta Kutusu İşaretlenirken Hata : " + ex.Message.ToString());
+                        Log(VergiNo + " Vergi Nolu "+r.Cells["CARIADI"].Value.ToString() + " İsimli Cariye Ait Aktif Posta Kutusu İşaretlenirken Hata : " + ex.Message);
                         return;
                     }
                     Conn.Close();

@@ -376,12 +376,12 @@ namespace MelmeTec
             {
                 // The user code is added as the SQL application name so server-side sessions show
                 // which user opened the connection.
-                sqlcon = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + MelmeTec.Properties.Settings.Default.UserCode.ToString());
+                sqlcon = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + MelmeTec.Properties.Settings.Default.UserCode);
                 sqlcon.Open();
             }
             catch (Exception Ex)
             {
-                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + Ex.Message.ToString());
+                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + Ex.Message);
                 // Without a database connection the form stays open but none of the lists, dates
                 // or log are loaded.
                 return;
@@ -477,7 +477,7 @@ namespace MelmeTec
 
             // One log file per month named MMYYYY.txt, e.g. March 2024 gives "032024.txt";
             // OpenOrCreate makes an empty file on the first run of a month.
-            string sPath = path + "" + DateTime.Now.Month.ToString().PadLeft(2, '0').ToString() + "" + DateTime.Now.Year.ToString() + ".txt";
+            string sPath = path + DateTime.Now.Month.ToString().PadLeft(2, '0') + DateTime.Now.Year.ToString() + ".txt";
 
             FileStream fileStream = new FileStream(sPath, FileMode.OpenOrCreate);
 
@@ -494,7 +494,7 @@ namespace MelmeTec
             // file open.
             WebServisMessageKontrol();
 
-            Log("Program " + MelmeTec.Properties.Settings.Default.UserCode.ToString() + " Kodlu Kullanıcı Tarafından Çalıştırıldı.");
+            Log("Program " + MelmeTec.Properties.Settings.Default.UserCode + " Kodlu Kullanıcı Tarafından Çalıştırıldı.");
 
             // The search-field combo boxes list the grid columns in display order, with each
             // item's value set to the column's bound property name; index 0 needs at least one

@@ -66,7 +66,7 @@ namespace MelmeTec
             SqlDataAdapter sqlDA = new SqlDataAdapter();
             // The user code is put into Application Name so the server can tell which user opened
             // the session.
-            SqlConnection Conn_DB = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + Settings.Default.UserCode.ToString());
+            SqlConnection Conn_DB = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + Settings.Default.UserCode);
             Conn_DB.Open();
 
             grdMain.AutoGenerateColumns = false;
@@ -113,7 +113,7 @@ namespace MelmeTec
             {
                 // Spaces are removed from tax numbers so that "123 456" and "123456" are treated
                 // as the same customer. The same is done for invoice rows further down.
-                string cVKN = row["VERGINO"].ToString().Replace(" ", "").ToString();
+                string cVKN = row["VERGINO"].ToString().Replace(" ", "");
                 // Each tax number is queried only once, even when it shows up on several report
                 // rows.
                 var c = CariList.FindCari(cVKN);
@@ -131,7 +131,7 @@ namespace MelmeTec
                     // If the last check date is missing or cannot be read, a date about 82 years
                     // back is used, so every customer counts as never checked. The value is only
                     // logged here.
-                    sonKayitTarihi = Convert.ToDateTime(ini.Read("SON_KONTROL_TARIHI", "KONTROL").ToString());
+                    sonKayitTarihi = Convert.ToDateTime(ini.Read("SON_KONTROL_TARIHI", "KONTROL"));
                 }
                 catch { sonKayitTarihi = DateTime.Now.AddDays(-30000); }
                 Log("Gönderilecek Faturalar Raporundaki Cariler GIB Portalında Sorgulanıyor... Son Kayıt Tarihi =" + sonKayitTarihi.ToShortDateString());
@@ -227,8 +227,8 @@ namespace MelmeTec
                     pBar.Value = 0;
                     myTrans.Rollback();
                     Conn_DB.Close();
-                    MessageBox.Show("Cari GIB Kaydı Yapılırken Hata:" + x.Message.ToString());
-                    Log("Cari GIB Kaydı Yapılırken Hata:" + x.Message.ToString());
+                    MessageBox.Show("Cari GIB Kaydı Yapılırken Hata:" + x.Message);
+                    Log("Cari GIB Kaydı Yapılırken Hata:" + x.Message);
                     return;
                 }
                 tester.Zalmezo_Logout();
@@ -286,7 +286,7 @@ namespace MelmeTec
                             string VergiNo = "";
                             bool cExists = false;
                             bool isAktif = true;
-                            VergiNo = row["VERGINO"].ToString().Replace(" ", "").ToString();
+                            VergiNo = row["VERGINO"].ToString().Replace(" ", "");
                             // Only customers with a portal identifier count here. One active
                             // mailbox is enough, and it stops the loop. isAktif ends up false only
                             // when every matching mailbox is inactive.
@@ -378,7 +378,7 @@ namespace MelmeTec
         {
             DialogResult result = MessageBox.Show("Programı Kapatmak İstiyor musunuz?", "Uyarı", MessageBoxButtons.OKCancel);
             if (result != DialogResult.OK) return;
-            Log("Program " + Settings.Default.UserCode.ToString() + " Kodlu Kullanıcı Tarafından Kapatıldı.");
+            Log("Program " + Settings.Default.UserCode + " Kodlu Kullanıcı Tarafından Kapatıldı.");
             Close();
         }
 
@@ -428,13 +428,13 @@ namespace MelmeTec
 
             try
             {
-                Conn_DB = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + Settings.Default.UserCode.ToString());
+                Conn_DB = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + Settings.Default.UserCode);
                 Conn_DB.Open();
             }
             catch (System.Exception x)
             {
-                Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + x.Message.ToString());
-                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + x.Message.ToString());
+                Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + x.Message);
+                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + x.Message);
                 return;
             }
             SqlCommand cmdqInsert = new SqlCommand("SP_EFATURA_SEND_INSERT", Conn_DB);
@@ -671,7 +671,7 @@ namespace MelmeTec
                         }
                         catch (System.Exception x)
                         {
-                            Log(Fatura.BelgeKodu + " Kodlu Fatura Gönderildi Ancak Orion Sistemine Kaydedilemedi Hata : " + x.Message.ToString());
+                            Log(Fatura.BelgeKodu + " Kodlu Fatura Gönderildi Ancak Orion Sistemine Kaydedilemedi Hata : " + x.Message);
                         }
 
                         bool isPosFaturasiMuhasebeKaydiOlusmasin = false;
@@ -699,7 +699,7 @@ namespace MelmeTec
                                 }
                                 catch (System.Exception x)
                                 {
-                                    Log(Fatura.BelgeKodu + " Kodlu Fatura Gönderildi Ancak Muhasebe Kaydı Yapılamadı. Hata : " + x.Message.ToString());
+                                    Log(Fatura.BelgeKodu + " Kodlu Fatura Gönderildi Ancak Muhasebe Kaydı Yapılamadı. Hata : " + x.Message);
                                 }
                             }
                         }
@@ -718,7 +718,7 @@ namespace MelmeTec
                             }
                             catch (System.Exception x)
                             {
-                                Log(Fatura.BelgeKodu + " Kodlu Fatura Gönderildi Ancak Muhasebe Kaydı Yapılamadı. Hata : " + x.Message.ToString());
+                                Log(Fatura.BelgeKodu + " Kodlu Fatura Gönderildi Ancak Muhasebe Kaydı Yapılamadı. Hata : " + x.Message);
                             }
                         }
                     }

@@ -38,13 +38,13 @@ namespace MelmeTec
 
                 try
                 {
-                    myConn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + global::MelmeTec.Properties.Settings.Default.UserCode.ToString());
+                    myConn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + global::MelmeTec.Properties.Settings.Default.UserCode);
                     myConn.Open();
                 }
                 catch (Exception ex4)
                 {
-                    Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex4.Message.ToString());
-                    MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex4.Message.ToString());
+                    Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex4.Message);
+                    MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex4.Message);
                     return;
                 }
                 Log("EFatura Mükellefleri Dosyadan Import Ediliyor...");
@@ -75,8 +75,8 @@ namespace MelmeTec
                 {
                     importTrans.Rollback();
                     myConn.Close();
-                    MessageBox.Show("EFatura Mükellefleri Import Edilirken Hata:" + ex.Message.ToString());
-                    Log("EFatura Mükellefleri Import Edilirken Hata:" + ex.Message.ToString());
+                    MessageBox.Show("EFatura Mükellefleri Import Edilirken Hata:" + ex.Message);
+                    Log("EFatura Mükellefleri Import Edilirken Hata:" + ex.Message);
                     return;
                 }
                 importTrans.Commit();
@@ -97,14 +97,14 @@ namespace MelmeTec
 
                 try
                 {
-                    myConn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + global::MelmeTec.Properties.Settings.Default.UserCode.ToString());
+                    myConn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + global::MelmeTec.Properties.Settings.Default.UserCode);
 
                     myConn.Open();
                 }
                 catch (Exception ex4)
                 {
-                    Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex4.Message.ToString());
-                    MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex4.Message.ToString());
+                    Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex4.Message);
+                    MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex4.Message);
                     return;
                 }
             }
@@ -116,7 +116,7 @@ namespace MelmeTec
             dtRegisterDate = System.DateTime.Now.AddDays(-3650);
             try
             {
-                dtRegisterDate = Convert.ToDateTime(_ini.Read("SON_KONTROL_TARIHI", "KONTROL").ToString());
+                dtRegisterDate = Convert.ToDateTime(_ini.Read("SON_KONTROL_TARIHI", "KONTROL"));
             }
             catch
             {
@@ -244,8 +244,8 @@ namespace MelmeTec
                         pBar.Value = 0;
                         trans.Rollback();
                         myConn.Close();
-                        MessageBox.Show("Cari GIB Kaydı Yapılırken Hata:" + ex.Message.ToString());
-                        Log("Cari GIB Kaydı Yapılırken Hata:" + ex.Message.ToString());
+                        MessageBox.Show("Cari GIB Kaydı Yapılırken Hata:" + ex.Message);
+                        Log("Cari GIB Kaydı Yapılırken Hata:" + ex.Message);
                         tester.Zalmezo_Logout();
                         return;
                     }
@@ -323,13 +323,13 @@ namespace MelmeTec
                 // The default of 3650 days back is replaced straight away: either the INI value
                 // parses, or the catch sets 30000 days back, which in effect requests the whole
                 // registry.
-                myConn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + global::MelmeTec.Properties.Settings.Default.UserCode.ToString());
+                myConn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + global::MelmeTec.Properties.Settings.Default.UserCode);
                 myConn.Open();
             }
             catch (Exception ex4)
             {
-                Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex4.Message.ToString());
-                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex4.Message.ToString());
+                Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex4.Message);
+                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex4.Message);
                 return;
             }
 
@@ -380,7 +380,7 @@ namespace MelmeTec
             catch (Exception ex)
             {
                 myConn.Close();
-                Log((grdMain.CurrentRow.Cells["BELGEKODU"]).Value + " Kodlu Belge Manuel Olarak İşarelenirken Hata : " + ex.Message.ToString());
+                Log((grdMain.CurrentRow.Cells["BELGEKODU"]).Value + " Kodlu Belge Manuel Olarak İşarelenirken Hata : " + ex.Message);
                 return;
             }
             myConn.Close();
@@ -410,13 +410,13 @@ namespace MelmeTec
                             SqlConnection myConn;
                             try
                             {
-                                myConn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + global::MelmeTec.Properties.Settings.Default.UserCode.ToString());
+                                myConn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + global::MelmeTec.Properties.Settings.Default.UserCode);
                                 myConn.Open();
                             }
                             catch (Exception ex4)
                             {
-                                Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex4.Message.ToString());
-                                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex4.Message.ToString());
+                                Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex4.Message);
+                                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex4.Message);
                                 return;
                             }
 
@@ -433,7 +433,7 @@ namespace MelmeTec
                             catch (Exception ex)
                             {
                                 myConn.Close();
-                                Log((grdSend.CurrentRow.Cells["BELGEKODUSEND"]).Value + " Kodlu Belge Gönderilen Faturalardan Silinirken Hata : " + ex.Message.ToString());
+                                Log((grdSend.CurrentRow.Cells["BELGEKODUSEND"]).Value + " Kodlu Belge Gönderilen Faturalardan Silinirken Hata : " + ex.Message);
                                 return;
                             }
                             myConn.Close();

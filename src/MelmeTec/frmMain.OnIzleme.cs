@@ -32,13 +32,13 @@ namespace MelmeTec
                             SqlConnection conn;
                             try
                             {
-                                conn = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + Properties.Settings.Default.UserCode.ToString());
+                                conn = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + Properties.Settings.Default.UserCode);
                                 conn.Open();
                             }
                             catch (Exception Ex)
                             {
-                                Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + Ex.Message.ToString());
-                                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + Ex.Message.ToString());
+                                Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + Ex.Message);
+                                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + Ex.Message);
                                 return;
                             }
 
@@ -52,7 +52,7 @@ namespace MelmeTec
                             catch (Exception Ex)
                             {
                                 conn.Close();
-                                Log(grdSend.CurrentRow.Cells["BELGEKODUSEND"].Value + " Kodlu Belgenin İlişkisi Kaldırılırken Hata : " + Ex.Message.ToString());
+                                Log(grdSend.CurrentRow.Cells["BELGEKODUSEND"].Value + " Kodlu Belgenin İlişkisi Kaldırılırken Hata : " + Ex.Message);
                                 return;
                             }
                             conn.Close();
@@ -73,13 +73,13 @@ namespace MelmeTec
             SqlConnection conn;
             try
             {
-                conn = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + Properties.Settings.Default.UserCode.ToString());
+                conn = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + Properties.Settings.Default.UserCode);
                 conn.Open();
             }
             catch (Exception Ex)
             {
-                Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + Ex.Message.ToString());
-                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + Ex.Message.ToString());
+                Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + Ex.Message);
+                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + Ex.Message);
                 return "";
             }
 

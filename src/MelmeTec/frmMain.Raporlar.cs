@@ -70,7 +70,7 @@ namespace MelmeTec
                 edtCariAdi.Text = dialog.grdLst.Rows[0].Cells["CARIADI2"].Value.ToString();
                 // Spaces are removed from the tax number so it matches the value used as the
                 // report filter.
-                edtCariVKN.Text = dialog.grdLst.Rows[0].Cells["VKN2"].Value.ToString().Replace(" ", "").ToString();
+                edtCariVKN.Text = dialog.grdLst.Rows[0].Cells["VKN2"].Value.ToString().Replace(" ", "");
             }
 
             dialog.Dispose();
@@ -99,7 +99,7 @@ namespace MelmeTec
             SqlConnection objCon;
             // The user code is added as the application name so database sessions can be told
             // apart by user.
-            objCon = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + Properties.Settings.Default.UserCode.ToString());
+            objCon = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + Properties.Settings.Default.UserCode);
             
             try
             {
@@ -107,8 +107,8 @@ namespace MelmeTec
             }
             catch (Exception ExpConnect)
             {
-                Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ExpConnect.Message.ToString());
-                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ExpConnect.Message.ToString());
+                Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ExpConnect.Message);
+                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ExpConnect.Message);
                 return;
             }
 
@@ -207,12 +207,12 @@ namespace MelmeTec
             SqlConnection objCon;
             try
             {
-                objCon = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + Properties.Settings.Default.UserCode.ToString());
+                objCon = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + Properties.Settings.Default.UserCode);
                 objCon.Open();
             }
             catch (Exception ExpConnect)
             {
-                Log("Veri Tabanına Bağlantıda Hata Oluştu.!! Veri tabanı bağlantınızı kontrol edip lütfen Faturaları Sistemden Tekrar Sorgulayınız.! Code : " + ExpConnect.Message.ToString());
+                Log("Veri Tabanına Bağlantıda Hata Oluştu.!! Veri tabanı bağlantınızı kontrol edip lütfen Faturaları Sistemden Tekrar Sorgulayınız.! Code : " + ExpConnect.Message);
                 // On a connection failure an empty string is returned, not "1".
                 return strResult;
             }
@@ -269,7 +269,7 @@ namespace MelmeTec
             }
             catch (Exception ExpProcess)
             {
-                Log("Belgeler Alınırken Hata : " + ExpProcess.Message.ToString());
+                Log("Belgeler Alınırken Hata : " + ExpProcess.Message);
                 tester.Zalmezo_Logout();
                 return;
             }
@@ -293,7 +293,7 @@ namespace MelmeTec
                 catch (Exception ExpAssign)
                 {
                     tester.Zalmezo_Logout();
-                    Log("Alınan Faturalar Ait Sınıflar Oluşturulurken Hata Oluştu.!! Code : " + ExpAssign.Message.ToString());
+                    Log("Alınan Faturalar Ait Sınıflar Oluşturulurken Hata Oluştu.!! Code : " + ExpAssign.Message);
                     return;
                 }
             }
@@ -303,13 +303,13 @@ namespace MelmeTec
 
             try
             {
-                objCon = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + Properties.Settings.Default.UserCode.ToString());
+                objCon = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + Properties.Settings.Default.UserCode);
                 objCon.Open();
             }
             catch (Exception ExpConnect)
             {
                 tester.Zalmezo_Logout();
-                Log("Veri Tabanına Bağlantıda Hata Oluştu.!! Veri tabanı bağlantınızı kontrol edip lütfen Faturaları Sistemden Tekrar Sorgulayınız.! Code : " + ExpConnect.Message.ToString());
+                Log("Veri Tabanına Bağlantıda Hata Oluştu.!! Veri tabanı bağlantınızı kontrol edip lütfen Faturaları Sistemden Tekrar Sorgulayınız.! Code : " + ExpConnect.Message);
                 return;
             }
 
@@ -412,7 +412,7 @@ namespace MelmeTec
                     // rows saved under the old value.
                     objCmd.Parameters["@PKIDENTIFIER"].Value = System.Configuration.ConfigurationManager.AppSettings["GonderenPKIdentifier"].ToString();
                     objCmd.Parameters["@WEBADRESI"].Value = IsNull(mBelge.GonderenWeb);
-                    if (mBelge.Iskonto.Aciklama != null) objCmd.Parameters["@ISKONTOACIKLAMA"].Value = mBelge.Iskonto.Aciklama.ToString();
+                    if (mBelge.Iskonto.Aciklama != null) objCmd.Parameters["@ISKONTOACIKLAMA"].Value = mBelge.Iskonto.Aciklama;
                     else objCmd.Parameters["@ISKONTOACIKLAMA"].Value = "";
                     objCmd.Parameters["@ARATOPLAM"].Value = mBelge.AraToplam;
                     objCmd.Parameters["@ISKONTODUSULMUSTUTAR"].Value = mBelge.IskontoDusTutar;
@@ -488,7 +488,7 @@ namespace MelmeTec
                 }
                 catch (Exception ExpMarkError)
                 {
-                    Log("Belgeler Alındı Olarak İşaretlenirken Hata : " + ExpMarkError.Message.ToString());
+                    Log("Belgeler Alındı Olarak İşaretlenirken Hata : " + ExpMarkError.Message);
                 }
 
             }
@@ -497,7 +497,7 @@ namespace MelmeTec
                 // This message asks for the invoices to be queried again, but headers written
                 // before the failure are not rolled back. A re-query sends the same documents to
                 // the insert procedure again.
-                Log("Veri Tabanına Sorgulanan Faturaların Yazımında Hata Oluştu.!! Lütfen Faturaları Sistemden Tekrar Sorgulayınız.! Code : " + ExpMain.Message.ToString());
+                Log("Veri Tabanına Sorgulanan Faturaların Yazımında Hata Oluştu.!! Lütfen Faturaları Sistemden Tekrar Sorgulayınız.! Code : " + ExpMain.Message);
             }
             // Logout and connection close run on both the success and the failure path of the save
             // loop, and the received list is then reloaded with the current filters.
@@ -531,7 +531,7 @@ namespace MelmeTec
             {
                 edtCariKoduRec.Text = dialog.grdLst.Rows[0].Cells["CARIKODU2"].Value.ToString();
                 edtCariAdiRec.Text = dialog.grdLst.Rows[0].Cells["CARIADI2"].Value.ToString();
-                edtCariVKNRec.Text = dialog.grdLst.Rows[0].Cells["VKN2"].Value.ToString().Replace(" ", "").ToString();
+                edtCariVKNRec.Text = dialog.grdLst.Rows[0].Cells["VKN2"].Value.ToString().Replace(" ", "");
             }
 
             dialog.Dispose();
@@ -544,7 +544,7 @@ namespace MelmeTec
             SqlDataAdapter da = new SqlDataAdapter();
             DataSet ds = new DataSet();
             SqlConnection objCon;
-            objCon = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + Properties.Settings.Default.UserCode.ToString());
+            objCon = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + Properties.Settings.Default.UserCode);
 
             try
             {
@@ -552,7 +552,7 @@ namespace MelmeTec
             }
             catch (Exception ExpConnect)
             {
-                Log("Veri Tabanına Bağlantıda Hata Oluştu.!! Veri tabanı bağlantınızı kontrol edip lütfen Faturaları Sistemden Tekrar Sorgulayınız.! Code : " + ExpConnect.Message.ToString());
+                Log("Veri Tabanına Bağlantıda Hata Oluştu.!! Veri tabanı bağlantınızı kontrol edip lütfen Faturaları Sistemden Tekrar Sorgulayınız.! Code : " + ExpConnect.Message);
                 return;
             }
 

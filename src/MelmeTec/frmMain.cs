@@ -244,7 +244,7 @@ namespace MelmeTec
             String Dosya = System.IO.Path.GetDirectoryName(Application.ExecutablePath) + "\\EFaturaLogs\\";
             if (!System.IO.Directory.Exists(Dosya))
                 System.IO.Directory.CreateDirectory(Dosya);
-            Dosya = Dosya + System.DateTime.Now.Month.ToString().PadLeft(2, '0').ToString() + System.DateTime.Now.Year.ToString() + ".txt";
+            Dosya = Dosya + System.DateTime.Now.Month.ToString().PadLeft(2, '0') + System.DateTime.Now.Year.ToString() + ".txt";
 
             // Append mode creates the file on first use. Each call opens and closes the file, so
             // an entry is written to disk even if the program stops right after.
@@ -318,7 +318,7 @@ namespace MelmeTec
             }
             catch (Exception ex)
             {
-                Log("Dosya Bilgileri Alımda Hata : " + ex.Message.ToString());
+                Log("Dosya Bilgileri Alımda Hata : " + ex.Message);
             }
         }
 
@@ -377,7 +377,7 @@ namespace MelmeTec
 
             catch (Exception ex)
             {
-                Log("Dosya Bilgileri Alımda Hata : " + ex.Message.ToString());
+                Log("Dosya Bilgileri Alımda Hata : " + ex.Message);
             }
         }
 
@@ -395,13 +395,13 @@ namespace MelmeTec
             {
                 // The user code is appended as Application Name so the session shows up under that
                 // name on the SQL Server side.
-                Handle = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + MelmeTec.Properties.Settings.Default.UserCode.ToString());
+                Handle = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + MelmeTec.Properties.Settings.Default.UserCode);
                 Handle.Open();
             }
             catch (Exception ex)
             {
-                Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message.ToString());
-                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message.ToString());
+                Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message);
+                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message);
                 return;
             }
             Handle.Close();
@@ -446,12 +446,12 @@ namespace MelmeTec
             SqlConnection Handle;
             try
             {
-                Handle = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + MelmeTec.Properties.Settings.Default.UserCode.ToString() );
+                Handle = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + MelmeTec.Properties.Settings.Default.UserCode );
                 Handle.Open();
             }
             catch (Exception ex)
             {
-                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message.ToString());
+                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message);
                 return false;
             }
 
