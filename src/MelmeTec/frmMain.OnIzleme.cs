@@ -69,7 +69,6 @@ namespace MelmeTec
         {
             isEArsiv = false;
 
-            DataGridViewRow r = grdMain.CurrentRow;
             SqlConnection conn;
             try
             {

@@ -30,10 +30,9 @@ namespace MelmeTec
             System.Text.StringBuilder s = new System.Text.StringBuilder();
             foreach (byte b in bs)
             {
-                s.Append(b.ToString("x2").ToLower());
+                s.Append(b.ToString("x2"));
             }
-            string password = s.ToString();
-            return password;
+            return s.ToString();
         }
 
         private void edtIlkTarihSend_Leave(object sender, EventArgs e)

@@ -284,8 +284,6 @@ namespace MelmeTec
                 if (DokumanTipi == "PDF") { DosyaYolu = Dosya + "Gelen\\" + SistemBelgeKodu + ".pdf"; PrinType = INVOICE_CONTENT_TYPE.PDF; }
                 if (DokumanTipi == "UBL") { DosyaYolu = Dosya + "Gelen\\" + SistemBelgeKodu + ".xml"; PrinType = INVOICE_CONTENT_TYPE.XML; }
 
-                var filePath = DosyaYolu;
-                string[] idList = new string[] { UUID };
                 if (!tester.Zalmezo_Login())
                 {
                     MessageBox.Show("ZALMEZO Bağlanılamadı. Lütfen Tekrar Deneyiniz.!");
@@ -308,7 +306,7 @@ namespace MelmeTec
                 if (Invoices.Length == 0) return;
                 byte[] fileBytes = Invoices[0].CONTENT.Value;
                 // FileMode.Create overwrites a copy saved earlier under the same document code.
-                System.IO.FileStream fs = new System.IO.FileStream(filePath, System.IO.FileMode.Create);
+                System.IO.FileStream fs = new System.IO.FileStream(DosyaYolu, System.IO.FileMode.Create);
                 fs.Write(fileBytes, 0, fileBytes.Length);
                 fs.Close();
                 if (IsShow)
@@ -324,7 +322,7 @@ namespace MelmeTec
 
         /// <summary>
         /// Same as GelenFaturaPreview for sent invoices, saved under the Giden subfolder. The
-        /// invoice is looked up by SistemBelgeKodu; ENVUUID is only put into idList.
+        /// invoice is looked up by SistemBelgeKodu; ENVUUID is not used.
         /// </summary>
         private void GidenFaturaPreview(string SistemBelgeKodu, string ENVUUID, string DokumanTipi = "PDF", bool IsShow = true)
         {
@@ -345,8 +343,6 @@ namespace MelmeTec
                 if (DokumanTipi == "PDF") { DosyaYolu = Dosya + "Giden\\" + SistemBelgeKodu + ".pdf"; PrinType = INVOICE_CONTENT_TYPE.PDF; }
                 if (DokumanTipi == "UBL") { DosyaYolu = Dosya + "Giden\\" + SistemBelgeKodu + ".xml"; PrinType = INVOICE_CONTENT_TYPE.XML; }
 
-                var filePath = DosyaYolu;
-                string[] idList = new string[] { ENVUUID };
                 if (!tester.Zalmezo_Login())
                 {
                     MessageBox.Show("ZALMEZO Bağlanılamadı. Lütfen Tekrar Deneyiniz.!");
@@ -365,7 +361,7 @@ namespace MelmeTec
                 }
                 if (Invoices.Length == 0) return;
                 byte[] fileBytes = Invoices[0].CONTENT.Value;
-                System.IO.FileStream fs = new System.IO.FileStream(filePath, System.IO.FileMode.Create);
+                System.IO.FileStream fs = new System.IO.FileStream(DosyaYolu, System.IO.FileMode.Create);
                 fs.Write(fileBytes, 0, fileBytes.Length);
                 fs.Close();
                 if (IsShow)
