@@ -84,6 +84,9 @@ namespace MelmeTec
                 // The file of an earlier import is replaced by this one.
                 File.Delete(FilePath + "2");
                 File.Move(FilePath, FilePath + "2");
+                // A fixed checkpoint is stored, so the online query that follows only fetches
+                // registrations made after that date. This assumes the imported file covers
+                // everything up to it.
                 IniFiles.IniFile ini = new IniFiles.IniFile(null);
                 DateTime dt;
                 dt = new DateTime(2025, 10, 27);
@@ -113,6 +116,9 @@ namespace MelmeTec
             IniFiles.IniFile _ini = new IniFiles.IniFile(null);
             DateTime dtRegisterDate;
 
+            // The default of 3650 days back is replaced straight away: either the INI value
+            // parses, or the catch sets 30000 days back, which in effect requests the whole
+            // registry.
             dtRegisterDate = System.DateTime.Now.AddDays(-3650);
             try
             {
@@ -291,9 +297,6 @@ namespace MelmeTec
                     if (grdReceive.CurrentRow.Cells["RBELGEKODU"] != null)
                         if (grdReceive.CurrentRow.Cells["RBELGEKODU"].Value != null)
                         {
-                            // A fixed checkpoint is stored, so the online query that follows only
-                            // fetches registrations made after that date. This assumes the
-                            // imported file covers everything up to it.
                             GelenFaturaPreview(grdReceive.CurrentRow.Cells["RBELGEKODU"].Value.ToString(), grdReceive.CurrentRow.Cells["RUUID"].Value.ToString(), "UBL", false);
                         }
         }
@@ -320,9 +323,6 @@ namespace MelmeTec
             SqlConnection myConn;
             try
             {
-                // The default of 3650 days back is replaced straight away: either the INI value
-                // parses, or the catch sets 30000 days back, which in effect requests the whole
-                // registry.
                 myConn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString + "; Application Name = " + global::MelmeTec.Properties.Settings.Default.UserCode);
                 myConn.Open();
             }
