@@ -167,7 +167,7 @@ namespace MelmeTec
             this.btnOk.TabIndex = 0;
             this.btnOk.Text = "Tamam";
             this.btnOk.UseVisualStyleBackColor = true;
-            this.btnOk.Click += new System.EventHandler(this.button1_Click);
+            this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
             // 
             // grdMain
             // 

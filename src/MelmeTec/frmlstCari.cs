@@ -161,7 +161,7 @@ namespace MelmeTec
         /// <summary>
         /// OK adds whatever is still selected in the result grid before closing.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void btnOk_Click(object sender, EventArgs e)
         {
             AddRow();
 
