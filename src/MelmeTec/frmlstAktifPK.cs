@@ -32,7 +32,7 @@ namespace MelmeTec
             }
             catch (Exception ex)
             {
-                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message.ToString());
+                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex.Message);
             }
         }
 

@@ -29,7 +29,7 @@ namespace MelmeTec
 
             // The log file name is the zero-padded month followed by the four-digit year, so month
             // 3 gives "03" plus the year and ".txt", one file per month.
-            string sPath2 = sPath + @DateTime.Now.Month.ToString().PadLeft(2, '0').ToString() + DateTime.Now.Year.ToString() + ".txt";
+            string sPath2 = sPath + DateTime.Now.Month.ToString().PadLeft(2, '0') + DateTime.Now.Year.ToString() + ".txt";
 
             // Append creates the file when it does not exist yet.
             System.IO.FileStream fs = new System.IO.FileStream(sPath2, System.IO.FileMode.Append);
@@ -248,7 +248,7 @@ namespace MelmeTec
 
             // The tax number has its spaces removed before matching. A blank number means there is
             // no status row to address, so nothing is done.
-            string VKN = dr.Cells["VKN"].Value.ToString().Replace(" ", "").ToString();
+            string VKN = dr.Cells["VKN"].Value.ToString().Replace(" ", "");
 
             if (VKN == "")
                 return;
@@ -263,8 +263,8 @@ namespace MelmeTec
             }
             catch (Exception exc)
             {
-                this.Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + exc.Message.ToString());
-                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + exc.Message.ToString());
+                this.Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + exc.Message);
+                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + exc.Message);
 
                 return;
             }
@@ -287,7 +287,7 @@ namespace MelmeTec
                 // A failed update is only logged, not shown to the user.
                 cn.Close();
 
-                this.Log("TEMEL YADA TİCARİ Fatura Bilgisi Cariye Kaydedilirken Hata : " + exc.Message.ToString());
+                this.Log("TEMEL YADA TİCARİ Fatura Bilgisi Cariye Kaydedilirken Hata : " + exc.Message);
 
                 return;
             }
@@ -306,7 +306,7 @@ namespace MelmeTec
 
             DataGridViewRow dr = grdMain.CurrentRow;
 
-            string VKN = dr.Cells["VKN"].Value.ToString().Replace(" ", "").ToString();
+            string VKN = dr.Cells["VKN"].Value.ToString().Replace(" ", "");
 
             if (VKN == "")
                 return;
@@ -321,8 +321,8 @@ namespace MelmeTec
             }
             catch (Exception exc)
             {
-                this.Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + exc.Message.ToString());
-                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + exc.Message.ToString());
+                this.Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + exc.Message);
+                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + exc.Message);
 
                 return;
             }
@@ -342,7 +342,7 @@ namespace MelmeTec
             {
                 cn.Close();
 
-                this.Log("TEMEL YADA TİCARİ Fatura Bilgisi Cariye Kaydedilirken Hata : " + exc.Message.ToString());
+                this.Log("TEMEL YADA TİCARİ Fatura Bilgisi Cariye Kaydedilirken Hata : " + exc.Message);
 
                 return;
             }
@@ -360,7 +360,7 @@ namespace MelmeTec
 
             DataGridViewRow dr = grdMain.CurrentRow;
 
-            string VKN = dr.Cells["VKN"].Value.ToString().Replace(" ", "").ToString();
+            string VKN = dr.Cells["VKN"].Value.ToString().Replace(" ", "");
 
             if (VKN == "")
                 return;
@@ -399,8 +399,8 @@ namespace MelmeTec
                     }
                     catch (Exception exc)
                     {
-                        this.Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + exc.Message.ToString());
-                        MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + exc.Message.ToString());
+                        this.Log("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + exc.Message);
+                        MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + exc.Message);
 
                         return;
                     }
@@ -425,7 +425,7 @@ namespace MelmeTec
                     {
                         cn.Close();
 
-                        this.Log(VKN + " Vergi Nolu " + dr.Cells["CARIADI"].Value.ToString() + " İsimli Cariye Ait Aktif Posta Kutusu İşaretlenirken Hata : " + exc.Message.ToString());
+                        this.Log(VKN + " Vergi Nolu " + dr.Cells["CARIADI"].Value.ToString() + " İsimli Cariye Ait Aktif Posta Kutusu İşaretlenirken Hata : " + exc.Message);
 
                         return;
                     }
