@@ -71,7 +71,7 @@ namespace MelmeTec
             }
             catch (Exception ex1)
             {
-                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex1.Message.ToString());
+                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex1.Message);
                 return;
             }
 
@@ -177,7 +177,7 @@ namespace MelmeTec
         {
             if (e.Cancelled || e.Error != null)
             {
-                MessageBox.Show("Güncellemede Hata : " + (e.Error != null ? e.Error.Message.ToString() : "İndirme İptal Edildi."));
+                MessageBox.Show("Güncellemede Hata : " + (e.Error != null ? e.Error.Message : "İndirme İptal Edildi."));
                 btnOk.Enabled = true;
                 btnCancel.Enabled = true;
                 edtUserCode.Enabled = true;
@@ -221,7 +221,7 @@ namespace MelmeTec
             }
             catch (Exception ex1)
             {
-                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex1.Message.ToString());
+                MessageBox.Show("Veri Tabanı Bağlantısı Sağlanamadı. Hata : " + ex1.Message);
                 return;
             }
 
@@ -236,7 +236,7 @@ namespace MelmeTec
                 {
                     try
                     {
-                        if (s.Trim().ToString() == "GO")
+                        if (s.Trim() == "GO")
                         {
                             SQLCmd.ExecuteNonQuery();
                             SQLCmd.CommandText = "";
@@ -315,7 +315,7 @@ namespace MelmeTec
             }
             catch (Exception ex)
             {
-                MessageBox.Show("Güncellemede Hata : " + ex.Message.ToString());
+                MessageBox.Show("Güncellemede Hata : " + ex.Message);
             }
 
 
