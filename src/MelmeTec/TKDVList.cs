@@ -11,23 +11,23 @@ namespace MelmeTec
         public TKDV FindKDV(decimal AKDVMiktari)
         {
 
-            TKDV A = null;
+            TKDV kdv = null;
             for (int i = 0; i <= Count - 1; i++)
             {
                 if (this[i].KDVMiktari == AKDVMiktari)
                 {
-                    A = this[i];
+                    kdv = this[i];
                     break;
                 }
             }
 
-            if (A == null)
+            if (kdv == null)
             {
-                A = new TKDV(AKDVMiktari, 0, 0);
-                Add(A);
+                kdv = new TKDV(AKDVMiktari, 0, 0);
+                Add(kdv);
             }
 
-            return A;
+            return kdv;
         }
 
         /// <summary>
@@ -37,12 +37,12 @@ namespace MelmeTec
         {
             get
             {
-                decimal A = 0;
+                decimal toplam = 0;
                 for (int i = 0; i <= Count - 1; i++)
                 {
-                    A = A + this[i].KDVTutari;
+                    toplam = toplam + this[i].KDVTutari;
                 }
-                return A;
+                return toplam;
             }
         }
 
@@ -50,12 +50,12 @@ namespace MelmeTec
         {
             get
             {
-                decimal A = 0;
+                decimal toplam = 0;
                 for (int i = 0; i <= Count - 1; i++)
                 {
-                    A = A + this[i].KDVMatrahi;
+                    toplam = toplam + this[i].KDVMatrahi;
                 }
-                return A;
+                return toplam;
             }
         }
     }

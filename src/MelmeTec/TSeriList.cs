@@ -9,18 +9,18 @@ namespace MelmeTec
         /// </summary>
         public TSeri FindSeri(string Seri, int Yil)
         {
-            TSeri A = null;
+            TSeri result = null;
 
             for (int i = 0; i <= Count - 1; i++)
             {
                 if ((this[i].Seri == Seri) && (this[i].Yil == Yil))
                 {
-                    A = this[i];
+                    result = this[i];
                     break;
                 }
             }
 
-            return A;
+            return result;
         }
 
         /// <summary>
@@ -29,9 +29,9 @@ namespace MelmeTec
         /// </summary>
         public int AddSeri(TSeri Seri)
         {
-            TSeri A = FindSeri(Seri.Seri, Seri.Yil);
+            TSeri kayitli = FindSeri(Seri.Seri, Seri.Yil);
 
-            if (A == null)
+            if (kayitli == null)
             {
                 // The passed object itself is stored and its No is overwritten.
                 Seri.No = 1;
@@ -40,8 +40,8 @@ namespace MelmeTec
             }
             else
             {
-                A.No = A.No + 1;
-                return A.No;
+                kayitli.No = kayitli.No + 1;
+                return kayitli.No;
             }
 
         }
