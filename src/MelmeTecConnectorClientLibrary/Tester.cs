@@ -123,16 +123,15 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 hata = "requestError XML:" + s + Environment.NewLine +
-                "requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID + Environment.NewLine +
-                "requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE + Environment.NewLine +
-                "requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX + Environment.NewLine +
-                "requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified + Environment.NewLine +
-                "requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES + Environment.NewLine +
-                "requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES + Environment.NewLine +
-                "requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID + Environment.NewLine +
-                "requestError STACKTRACE:" + requestError.Detail.STACKTRACE + Environment.NewLine;
+                "requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID + Environment.NewLine +
+                "requestError ERROR_CODE:" + ex.Detail.ERROR_CODE + Environment.NewLine +
+                "requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX + Environment.NewLine +
+                "requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified + Environment.NewLine +
+                "requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES + Environment.NewLine +
+                "requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES + Environment.NewLine +
+                "requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID + Environment.NewLine +
+                "requestError STACKTRACE:" + ex.Detail.STACKTRACE + Environment.NewLine;
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -190,17 +189,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 Console.WriteLine("FaultException with RequestFault catched:");
                 Console.WriteLine("requestError XML:" + s);
-                Console.WriteLine("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                Console.WriteLine("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                Console.WriteLine("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                Console.WriteLine("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                Console.WriteLine("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                Console.WriteLine("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                Console.WriteLine("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                Console.WriteLine("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                Console.WriteLine("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                Console.WriteLine("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                Console.WriteLine("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                Console.WriteLine("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -238,17 +236,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 mainForm.Log("FaultException with RequestFault catched:");
                 mainForm.Log("requestError XML:" + s);
-                mainForm.Log("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                mainForm.Log("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                mainForm.Log("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                mainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                mainForm.Log("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                mainForm.Log("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                mainForm.Log("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                mainForm.Log("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                mainForm.Log("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                mainForm.Log("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                mainForm.Log("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                mainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                mainForm.Log("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                mainForm.Log("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                mainForm.Log("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                mainForm.Log("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -287,17 +284,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 Console.WriteLine("FaultException with RequestFault catched:");
                 Console.WriteLine("requestError XML:" + s);
-                Console.WriteLine("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                Console.WriteLine("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                Console.WriteLine("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                Console.WriteLine("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                Console.WriteLine("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                Console.WriteLine("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                Console.WriteLine("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                Console.WriteLine("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                Console.WriteLine("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                Console.WriteLine("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                Console.WriteLine("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                Console.WriteLine("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -337,17 +333,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 Console.WriteLine("FaultException with RequestFault catched:");
                 Console.WriteLine("requestError XML:" + s);
-                Console.WriteLine("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                Console.WriteLine("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                Console.WriteLine("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                Console.WriteLine("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                Console.WriteLine("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                Console.WriteLine("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                Console.WriteLine("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                Console.WriteLine("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                Console.WriteLine("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                Console.WriteLine("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                Console.WriteLine("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                Console.WriteLine("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -385,17 +380,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 Console.WriteLine("FaultException with RequestFault catched:");
                 Console.WriteLine("requestError XML:" + s);
-                Console.WriteLine("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                Console.WriteLine("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                Console.WriteLine("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                Console.WriteLine("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                Console.WriteLine("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                Console.WriteLine("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                Console.WriteLine("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                Console.WriteLine("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                Console.WriteLine("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                Console.WriteLine("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                Console.WriteLine("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                Console.WriteLine("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -529,17 +523,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 Console.WriteLine("FaultException with RequestFault catched:");
                 Console.WriteLine("requestError XML:" + s);
-                Console.WriteLine("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                Console.WriteLine("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                Console.WriteLine("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                Console.WriteLine("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                Console.WriteLine("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                Console.WriteLine("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                Console.WriteLine("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                Console.WriteLine("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                Console.WriteLine("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                Console.WriteLine("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                Console.WriteLine("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                Console.WriteLine("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -656,17 +649,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 Console.WriteLine("FaultException with RequestFault catched:");
                 Console.WriteLine("requestError XML:" + s);
-                Console.WriteLine("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                Console.WriteLine("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                Console.WriteLine("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                Console.WriteLine("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                Console.WriteLine("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                Console.WriteLine("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                Console.WriteLine("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                Console.WriteLine("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                Console.WriteLine("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                Console.WriteLine("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                Console.WriteLine("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                Console.WriteLine("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -720,17 +712,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 MainForm.Log(UUID + " UUID Li Fatura Alımında Hata Oluştu :");
                 MainForm.Log("requestError XML:" + s);
-                MainForm.Log("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                MainForm.Log("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                MainForm.Log("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                MainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                MainForm.Log("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                MainForm.Log("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                MainForm.Log("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                MainForm.Log("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                MainForm.Log("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                MainForm.Log("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                MainForm.Log("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                MainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                MainForm.Log("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                MainForm.Log("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                MainForm.Log("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                MainForm.Log("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -796,17 +787,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 Console.WriteLine("FaultException with RequestFault catched:");
                 Console.WriteLine("requestError XML:" + s);
-                Console.WriteLine("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                Console.WriteLine("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                Console.WriteLine("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                Console.WriteLine("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                Console.WriteLine("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                Console.WriteLine("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                Console.WriteLine("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                Console.WriteLine("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                Console.WriteLine("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                Console.WriteLine("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                Console.WriteLine("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                Console.WriteLine("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -861,17 +851,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 MainForm.Log("Fatura Alımında Hata Oluştu :");
                 MainForm.Log("requestError XML:" + s);
-                MainForm.Log("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                MainForm.Log("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                MainForm.Log("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                MainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                MainForm.Log("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                MainForm.Log("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                MainForm.Log("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                MainForm.Log("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                MainForm.Log("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                MainForm.Log("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                MainForm.Log("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                MainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                MainForm.Log("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                MainForm.Log("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                MainForm.Log("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                MainForm.Log("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -916,17 +905,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 MainForm.Log("Fatura Alımında Hata Oluştu :");
                 MainForm.Log("requestError XML:" + s);
-                MainForm.Log("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                MainForm.Log("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                MainForm.Log("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                MainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                MainForm.Log("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                MainForm.Log("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                MainForm.Log("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                MainForm.Log("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                MainForm.Log("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                MainForm.Log("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                MainForm.Log("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                MainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                MainForm.Log("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                MainForm.Log("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                MainForm.Log("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                MainForm.Log("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -990,17 +978,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 Console.WriteLine("FaultException with RequestFault catched:");
                 Console.WriteLine("requestError XML:" + s);
-                Console.WriteLine("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                Console.WriteLine("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                Console.WriteLine("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                Console.WriteLine("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                Console.WriteLine("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                Console.WriteLine("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                Console.WriteLine("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                Console.WriteLine("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                Console.WriteLine("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                Console.WriteLine("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                Console.WriteLine("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                Console.WriteLine("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -1061,19 +1048,18 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 Console.WriteLine("FaultException with RequestFault catched:");
                 Console.WriteLine("requestError XML:" + s);
-                Console.WriteLine("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                Console.WriteLine("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
+                Console.WriteLine("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                Console.WriteLine("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
                 // All handlers log the same fault fields, so output from different calls can be
                 // compared.
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                Console.WriteLine("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                Console.WriteLine("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                Console.WriteLine("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                Console.WriteLine("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                Console.WriteLine("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                Console.WriteLine("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                Console.WriteLine("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                Console.WriteLine("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -1117,17 +1103,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 MainForm.Log(EFaturaKodu + " Kodlu Faturaya Ait Görüntü Alınırken Hata :");
                 MainForm.Log("requestError XML:" + s);
-                MainForm.Log("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                MainForm.Log("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                MainForm.Log("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                MainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                MainForm.Log("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                MainForm.Log("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                MainForm.Log("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                MainForm.Log("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                MainForm.Log("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                MainForm.Log("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                MainForm.Log("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                MainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                MainForm.Log("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                MainForm.Log("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                MainForm.Log("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                MainForm.Log("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -1179,17 +1164,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 Console.WriteLine("FaultException with RequestFault catched:");
                 Console.WriteLine("requestError XML:" + s);
-                Console.WriteLine("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                Console.WriteLine("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                Console.WriteLine("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                Console.WriteLine("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                Console.WriteLine("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                Console.WriteLine("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                Console.WriteLine("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                Console.WriteLine("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                Console.WriteLine("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                Console.WriteLine("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                Console.WriteLine("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                Console.WriteLine("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -1231,17 +1215,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 MainForm.Log(BelgeKodu + " Kodlu Belgeye Ait Durum Dorgulanırken Hata :");
                 MainForm.Log("requestError XML:" + s);
-                MainForm.Log("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                MainForm.Log("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                MainForm.Log("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                MainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                MainForm.Log("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                MainForm.Log("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                MainForm.Log("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                MainForm.Log("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                MainForm.Log("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                MainForm.Log("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                MainForm.Log("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                MainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                MainForm.Log("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                MainForm.Log("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                MainForm.Log("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                MainForm.Log("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -1289,17 +1272,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 Console.WriteLine("FaultException with RequestFault catched:");
                 Console.WriteLine("requestError XML:" + s);
-                Console.WriteLine("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                Console.WriteLine("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                Console.WriteLine("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                Console.WriteLine("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                Console.WriteLine("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                Console.WriteLine("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                Console.WriteLine("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                Console.WriteLine("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                Console.WriteLine("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                Console.WriteLine("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                Console.WriteLine("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                Console.WriteLine("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -1347,17 +1329,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 Console.WriteLine("FaultException with RequestFault catched:");
                 Console.WriteLine("requestError XML:" + s);
-                Console.WriteLine("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                Console.WriteLine("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                Console.WriteLine("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                Console.WriteLine("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                Console.WriteLine("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                Console.WriteLine("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                Console.WriteLine("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                Console.WriteLine("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                Console.WriteLine("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                Console.WriteLine("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                Console.WriteLine("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                Console.WriteLine("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -1408,17 +1389,16 @@ namespace MelmeTecConnectorClientLibrary
                 catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
                 {
                     string s = xmlSerializeObject(ex.Detail);
-                    var requestError = ex;
                     MainForm.Log(sUUID + " UUID Li Gelen Faturaya " + REDKABUL + " Cevabı Verilirken Hata :");
                     MainForm.Log("requestError XML:" + s);
-                    MainForm.Log("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                    MainForm.Log("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                    MainForm.Log("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                    MainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                    MainForm.Log("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                    MainForm.Log("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                    MainForm.Log("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                    MainForm.Log("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                    MainForm.Log("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                    MainForm.Log("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                    MainForm.Log("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                    MainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                    MainForm.Log("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                    MainForm.Log("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                    MainForm.Log("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                    MainForm.Log("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
                 }
                 catch (System.ServiceModel.FaultException ex)
                 {
@@ -1459,17 +1439,16 @@ namespace MelmeTecConnectorClientLibrary
                 catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
                 {
                     string s = xmlSerializeObject(ex.Detail);
-                    var requestError = ex;
                     MainForm.Log(sUUID + " UUID Li Gelen Faturaya " + REDKABUL + " Cevabı Verilirken Hata :");
                     MainForm.Log("requestError XML:" + s);
-                    MainForm.Log("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                    MainForm.Log("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                    MainForm.Log("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                    MainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                    MainForm.Log("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                    MainForm.Log("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                    MainForm.Log("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                    MainForm.Log("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                    MainForm.Log("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                    MainForm.Log("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                    MainForm.Log("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                    MainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                    MainForm.Log("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                    MainForm.Log("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                    MainForm.Log("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                    MainForm.Log("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
                 }
                 catch (System.ServiceModel.FaultException ex)
                 {
@@ -1516,17 +1495,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 Console.WriteLine("FaultException with RequestFault catched:");
                 Console.WriteLine("requestError XML:" + s);
-                Console.WriteLine("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                Console.WriteLine("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                Console.WriteLine("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                Console.WriteLine("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                Console.WriteLine("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                Console.WriteLine("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                Console.WriteLine("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                Console.WriteLine("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                Console.WriteLine("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                Console.WriteLine("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                Console.WriteLine("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                Console.WriteLine("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -1571,17 +1549,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 Console.WriteLine("FaultException with RequestFault catched:");
                 Console.WriteLine("requestError XML:" + s);
-                Console.WriteLine("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                Console.WriteLine("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                Console.WriteLine("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                Console.WriteLine("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                Console.WriteLine("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                Console.WriteLine("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                Console.WriteLine("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                Console.WriteLine("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                Console.WriteLine("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                Console.WriteLine("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                Console.WriteLine("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                Console.WriteLine("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
