@@ -51,8 +51,8 @@ namespace MelmeTecConnectorClientLibrary
             // are int.MaxValue (2147483647), which allows large responses such as full invoice
             // content and user-list archives.
             b.MaxBufferSize = int.MaxValue;
-            b.MaxBufferPoolSize = 2147483647;
-            b.MaxReceivedMessageSize = 2147483647;
+            b.MaxBufferPoolSize = int.MaxValue;
+            b.MaxReceivedMessageSize = int.MaxValue;
             b.MessageEncoding = System.ServiceModel.WSMessageEncoding.Text;
             b.TextEncoding = System.Text.Encoding.UTF8;
             b.TransferMode = System.ServiceModel.TransferMode.Buffered;
