@@ -326,8 +326,6 @@ namespace MelmeTecConnectorClientLibrary
                 GetUserListBinaryResponse resp = _service.GetUserListBinary(req);
                 byte[] bytes = resp.Item.Value;
                 File.WriteAllBytes(Path.Combine(_path, "GetUserListBinary_xml.zip"), bytes);
-                // The decoded string is not used afterwards.
-                string str = System.Text.Encoding.UTF8.GetString(bytes);
                 Console.WriteLine("{0} bytes, OK", bytes.Length);
             }
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
@@ -374,7 +372,6 @@ namespace MelmeTecConnectorClientLibrary
                 GetUserListBinaryResponse resp = _service.GetUserListBinary(req);
                 byte[] bytes = resp.Item.Value;
                 File.WriteAllBytes(Path.Combine(_path, "GetUserListBinary_csv.zip"), bytes);
-                string str = System.Text.Encoding.UTF8.GetString(bytes);
                 Console.WriteLine("{0} bytes, OK", bytes.Length);
             }
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
