@@ -1992,7 +1992,7 @@ namespace MelmeTecConnectorClientLibrary
                                    // The invoice-level VAT total is the sum over all rate groups,
                                    // rounded to two decimals.
                                    TaxAmount = new TaxAmountType() { currencyID = "TRY",
-                                                                     Value = System.Convert.ToDecimal(Math.Round(System.Convert.ToDecimal(k.ToplamKDVTutari), 2))}, 
+                                                                     Value = Math.Round(k.ToplamKDVTutari, 2)}, 
                                    TaxSubtotal = fatura.OtvTutari > 0? new TaxSubtotalType[k.Count + 1]: new TaxSubtotalType[k.Count] }
                                },
                 InvoiceLine = new InvoiceLineType[fatura.StokList.Count]
@@ -2083,12 +2083,12 @@ namespace MelmeTecConnectorClientLibrary
                 // Math.Round on decimal uses banker's rounding (MidpointRounding.ToEven) by
                 // default. For example, 2.345 becomes 2.34 and 2.355 becomes 2.36. Totals rounded
                 // this way can differ by one kuruş from away-from-zero rounding.
-                subtotal.TaxableAmount.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(kdv.KDVMatrahi), 2));
+                subtotal.TaxableAmount.Value = Math.Round(kdv.KDVMatrahi, 2);
                 subtotal.TaxableAmount.currencyID = "TRY";
                 subtotal.Percent = new PercentType1();
-                subtotal.Percent.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(kdv.KDVMiktari), 2));
+                subtotal.Percent.Value = Math.Round(kdv.KDVMiktari, 2);
                 subtotal.TaxAmount = new TaxAmountType();
-                subtotal.TaxAmount.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(kdv.KDVTutari), 2));
+                subtotal.TaxAmount.Value = Math.Round(kdv.KDVTutari, 2);
                 subtotal.TaxAmount.currencyID = "TRY";
                 // The exemption reason is set when the rate is zero.
                 if (kdv.KDVMiktari == 0)
@@ -2099,7 +2099,7 @@ namespace MelmeTecConnectorClientLibrary
                 // It is also set when the tax rounds to zero at two decimals, even if the rate is
                 // not zero. For example, 0.004 rounds to 0.00 and gets the exemption. If both
                 // tests hold, the second simply overwrites the same values.
-                if (Math.Round(Convert.ToDecimal(kdv.KDVTutari), 2) == 0)
+                if (Math.Round(kdv.KDVTutari, 2) == 0)
                 {
                     subtotal.TaxCategory.TaxExemptionReason = new TaxExemptionReasonType() { Value = "Sıfır(0) KDV li Ürün" };
                     subtotal.TaxCategory.TaxExemptionReasonCode = new TaxExemptionReasonCodeType() { Value = "351" };
@@ -2118,12 +2118,12 @@ namespace MelmeTecConnectorClientLibrary
                 otvSubtotal.TaxableAmount = new TaxableAmountType();
                 // The ÖTV taxable amount is the invoice's discounted total, not a sum of line
                 // bases. The rate and amount come straight from the invoice-level fields.
-                otvSubtotal.TaxableAmount.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(fatura.IskontoDusTutar), 2));
+                otvSubtotal.TaxableAmount.Value = Math.Round(fatura.IskontoDusTutar, 2);
                 otvSubtotal.TaxableAmount.currencyID = "TRY";
                 otvSubtotal.Percent = new PercentType1();
-                otvSubtotal.Percent.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(fatura.OtvOrani), 2));
+                otvSubtotal.Percent.Value = Math.Round(fatura.OtvOrani, 2);
                 otvSubtotal.TaxAmount = new TaxAmountType();
-                otvSubtotal.TaxAmount.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(fatura.OtvTutari), 2));
+                otvSubtotal.TaxAmount.Value = Math.Round(fatura.OtvTutari, 2);
                 otvSubtotal.TaxAmount.currencyID = "TRY";
                 // Index k.Count is the extra slot reserved only when OtvTutari > 0. Both sides use
                 // the same test, so this slot exists exactly when it is written.
@@ -2155,20 +2155,20 @@ namespace MelmeTecConnectorClientLibrary
                 invoiceline.InvoicedQuantity = new InvoicedQuantityType()
                 {
                     unitCode = d.Birimi != "NIU" ? d.Birimi : "C62", //Satırdaki Miktar Birimi
-                    Value = System.Convert.ToDecimal(Math.Round(System.Convert.ToDecimal(d.Miktari), 6)) //Satırdaki Satın Alınan Miktar
+                    Value = Math.Round(d.Miktari, 6) //Satırdaki Satın Alınan Miktar
                 };
                 invoiceline.Price = new PriceType()
                 {
                     PriceAmount = new PriceAmountType()
                     {
                         currencyID = "TRY",
-                        Value = System.Convert.ToDecimal(Math.Round(System.Convert.ToDecimal(d.Fiyati), 6)) //Satırdaki Satın Alınan Ürünün Birim Cinsinden Fiyatı
+                        Value = Math.Round(d.Fiyati, 6) //Satırdaki Satın Alınan Ürünün Birim Cinsinden Fiyatı
                     }
                 };
                 invoiceline.LineExtensionAmount = new LineExtensionAmountType()
                 {
                     currencyID = "TRY",
-                    Value = System.Convert.ToDecimal(Math.Round(System.Convert.ToDecimal(d.Miktari * d.Fiyati), 2)) //Satırdaki Satın Alınan Ürün Toplam Tutarı
+                    Value = Math.Round(d.Miktari * d.Fiyati, 2) //Satırdaki Satın Alınan Ürün Toplam Tutarı
                 };
                 
                 // One allowance entry is made per discount, in list order. iskonto_sayac is the
@@ -2191,16 +2191,16 @@ namespace MelmeTecConnectorClientLibrary
                             },
                             MultiplierFactorNumeric = new MultiplierFactorNumericType()
                             {
-                                Value = System.Convert.ToDecimal(Math.Round(iskonto.IskontoOrani,4))
+                                Value = Math.Round(iskonto.IskontoOrani,4)
                             },
                             Amount = new AmountType2()
                             {
-                                Value = System.Convert.ToDecimal(Math.Round(iskonto.IskontoTutari, 2)),
+                                Value = Math.Round(iskonto.IskontoTutari, 2),
                                 currencyID = "TRY"
                             },
                             BaseAmount = new BaseAmountType()
                             {
-                                Value = System.Convert.ToDecimal(Math.Round(iskonto.IskontonunUygTutar, 2)),
+                                Value = Math.Round(iskonto.IskontonunUygTutar, 2),
                                 currencyID = "TRY"
                             }
                         };
@@ -2213,7 +2213,7 @@ namespace MelmeTecConnectorClientLibrary
                     invoiceline.TaxTotal.TaxAmount = new TaxAmountType()
                     {
                         currencyID = "TRY",
-                        Value = System.Convert.ToDecimal(Math.Round(System.Convert.ToDecimal(d.KDV.KDVTutari), 2))//Satırdaki Satın Alınan Ürünün KDV Tutarı
+                        Value = Math.Round(d.KDV.KDVTutari, 2)//Satırdaki Satın Alınan Ürünün KDV Tutarı
                     };
                     // The line's subtotal array has a second slot only when the line has ÖTV.
                     // Index 1 is written under the same condition below, so the two tests must
@@ -2226,16 +2226,16 @@ namespace MelmeTecConnectorClientLibrary
                     invoiceline.TaxTotal.TaxSubtotal[0].TaxableAmount = new TaxableAmountType()
                     {
                         currencyID = "TRY",
-                        Value = System.Convert.ToDecimal(Math.Round(System.Convert.ToDecimal(d.KDV.KDVMatrahi), 2))//Satırdaki Satın Alınan Ürünün KDV Hariç Tutarı
+                        Value = Math.Round(d.KDV.KDVMatrahi, 2)//Satırdaki Satın Alınan Ürünün KDV Hariç Tutarı
                     };
                     invoiceline.TaxTotal.TaxSubtotal[0].Percent = new PercentType1()
                     {
-                        Value = System.Convert.ToDecimal(Math.Round(System.Convert.ToDecimal(d.KDV.KDVMiktari), 2)) //Satırdaki Satın Alınan Ürünün KDV Yüzdesi
+                        Value = Math.Round(d.KDV.KDVMiktari, 2) //Satırdaki Satın Alınan Ürünün KDV Yüzdesi
                     };
                     invoiceline.TaxTotal.TaxSubtotal[0].TaxAmount = new TaxAmountType()
                     {
                         currencyID = "TRY",
-                        Value = System.Convert.ToDecimal(Math.Round(System.Convert.ToDecimal(d.KDV.KDVTutari), 2))//Satırdaki Satın Alınan Ürünün KDV Tutarı
+                        Value = Math.Round(d.KDV.KDVTutari, 2)//Satırdaki Satın Alınan Ürünün KDV Tutarı
                     };
                     invoiceline.TaxTotal.TaxSubtotal[0].TaxCategory = new TaxCategoryType();
                     // The category name is "KDV", while the invoice-level subtotals use the scheme
@@ -2259,7 +2259,7 @@ namespace MelmeTecConnectorClientLibrary
                         invoiceline.TaxTotal.TaxSubtotal[0].TaxCategory.TaxExemptionReason = new TaxExemptionReasonType() { Value = "Sıfır(0) KDV li Ürün" };
                         invoiceline.TaxTotal.TaxSubtotal[0].TaxCategory.TaxExemptionReasonCode = new TaxExemptionReasonCodeType() { Value = "351" };
                     }
-                    if (Math.Round(System.Convert.ToDecimal(d.KDV.KDVTutari), 2) == 0)
+                    if (Math.Round(d.KDV.KDVTutari, 2) == 0)
                     {
                         invoiceline.TaxTotal.TaxSubtotal[0].TaxCategory.TaxExemptionReason = new TaxExemptionReasonType() { Value = "Sıfır(0) KDV li Ürün" };
                         invoiceline.TaxTotal.TaxSubtotal[0].TaxCategory.TaxExemptionReasonCode = new TaxExemptionReasonCodeType() { Value = "351" };
@@ -2272,16 +2272,16 @@ namespace MelmeTecConnectorClientLibrary
                         invoiceline.TaxTotal.TaxSubtotal[1].TaxableAmount = new TaxableAmountType()
                         {
                             currencyID = "TRY",
-                            Value = System.Convert.ToDecimal(Math.Round(System.Convert.ToDecimal(d.KDV.KDVMatrahi), 2))//Satırdaki Satın Alınan Ürünün KDV Hariç Tutarı
+                            Value = Math.Round(d.KDV.KDVMatrahi, 2)//Satırdaki Satın Alınan Ürünün KDV Hariç Tutarı
                         };
                         invoiceline.TaxTotal.TaxSubtotal[1].Percent = new PercentType1()
                         {
-                            Value = System.Convert.ToDecimal(Math.Round(System.Convert.ToDecimal(d.OtvOrani), 2)) //Satırdaki Satın Alınan Ürünün ÖTV Yüzdesi
+                            Value = Math.Round(d.OtvOrani, 2) //Satırdaki Satın Alınan Ürünün ÖTV Yüzdesi
                         };
                         invoiceline.TaxTotal.TaxSubtotal[1].TaxAmount = new TaxAmountType()
                         {
                             currencyID = "TRY",
-                            Value = System.Convert.ToDecimal(Math.Round(System.Convert.ToDecimal(d.OtvTutari), 2))//Satırdaki Satın Alınan Ürünün ÖTV Tutarı
+                            Value = Math.Round(d.OtvTutari, 2)//Satırdaki Satın Alınan Ürünün ÖTV Tutarı
                         };
                         invoiceline.TaxTotal.TaxSubtotal[1].TaxCategory = new TaxCategoryType();
                         invoiceline.TaxTotal.TaxSubtotal[1].TaxCategory.TaxScheme = new TaxSchemeType();
@@ -2305,23 +2305,23 @@ namespace MelmeTecConnectorClientLibrary
                         invoiceline.WithholdingTaxTotal[0].TaxAmount = new TaxAmountType()
                         {
                             currencyID = "TRY",
-                            Value = System.Convert.ToDecimal(Math.Round(System.Convert.ToDecimal(d.TevkifatTutari), 2))
+                            Value = Math.Round(d.TevkifatTutari, 2)
                         };
                         invoiceline.WithholdingTaxTotal[0].TaxSubtotal = new TaxSubtotalType[1];
                         invoiceline.WithholdingTaxTotal[0].TaxSubtotal[0] = new TaxSubtotalType();
                         invoiceline.WithholdingTaxTotal[0].TaxSubtotal[0].TaxableAmount = new TaxableAmountType()
                         {
                             currencyID = "TRY",
-                            Value = System.Convert.ToDecimal(Math.Round(System.Convert.ToDecimal(d.KDV.KDVTutari), 2))//Satırdaki KDV Tutarı
+                            Value = Math.Round(d.KDV.KDVTutari, 2)//Satırdaki KDV Tutarı
                         };
                         invoiceline.WithholdingTaxTotal[0].TaxSubtotal[0].Percent = new PercentType1()
                         {
-                            Value = Convert.ToInt32(Math.Round(System.Convert.ToDecimal(d.TevkifatOrani))) //Satırdaki Tevkifat Oranı
+                            Value = Convert.ToInt32(Math.Round(d.TevkifatOrani)) //Satırdaki Tevkifat Oranı
                         };
                         invoiceline.WithholdingTaxTotal[0].TaxSubtotal[0].TaxAmount = new TaxAmountType()
                         {
                             currencyID = "TRY",
-                            Value = System.Convert.ToDecimal(Math.Round(System.Convert.ToDecimal(d.TevkifatTutari), 2))//Satırdaki Tevkifat Tutarı
+                            Value = Math.Round(d.TevkifatTutari, 2)//Satırdaki Tevkifat Tutarı
                         };
                         invoiceline.WithholdingTaxTotal[0].TaxSubtotal[0].TaxCategory = new TaxCategoryType();
                         invoiceline.WithholdingTaxTotal[0].TaxSubtotal[0].TaxCategory.TaxScheme = new TaxSchemeType();
@@ -2370,7 +2370,7 @@ namespace MelmeTecConnectorClientLibrary
                 // the invoice total withholding is positive.
                 invoice.WithholdingTaxTotal = new TaxTotalType[1] { new TaxTotalType() };
                 invoice.WithholdingTaxTotal[0].TaxAmount = new TaxAmountType();
-                invoice.WithholdingTaxTotal[0].TaxAmount.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(fatura.TevkifatTutari), 2));
+                invoice.WithholdingTaxTotal[0].TaxAmount.Value = Math.Round(fatura.TevkifatTutari, 2);
                 invoice.WithholdingTaxTotal[0].TaxAmount.currencyID = "TRY";
                 invoice.WithholdingTaxTotal[0].TaxSubtotal = new TaxSubtotalType[1] { new TaxSubtotalType() };
                 invoice.WithholdingTaxTotal[0].TaxSubtotal[0].CalculationSequenceNumeric = new CalculationSequenceNumericType();
@@ -2383,13 +2383,13 @@ namespace MelmeTecConnectorClientLibrary
                 // The code comes from the invoice field.
                 invoice.WithholdingTaxTotal[0].TaxSubtotal[0].TaxCategory.TaxScheme.TaxTypeCode.Value = fatura.TevkifatKodu; //Boyutsal Tevkifat Kodu
                 invoice.WithholdingTaxTotal[0].TaxSubtotal[0].TaxableAmount = new TaxableAmountType();
-                invoice.WithholdingTaxTotal[0].TaxSubtotal[0].TaxableAmount.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(k.ToplamKDVTutari), 2));
+                invoice.WithholdingTaxTotal[0].TaxSubtotal[0].TaxableAmount.Value = Math.Round(k.ToplamKDVTutari, 2);
                 invoice.WithholdingTaxTotal[0].TaxSubtotal[0].TaxableAmount.currencyID = "TRY";
                 invoice.WithholdingTaxTotal[0].TaxSubtotal[0].Percent = new PercentType1();
                 // As on the lines, the percent is reduced to an integer with ToEven rounding.
                 invoice.WithholdingTaxTotal[0].TaxSubtotal[0].Percent.Value = Convert.ToInt32(Math.Round(fatura.TevkifatOrani));
                 invoice.WithholdingTaxTotal[0].TaxSubtotal[0].TaxAmount = new TaxAmountType();
-                invoice.WithholdingTaxTotal[0].TaxSubtotal[0].TaxAmount.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(fatura.TevkifatTutari), 2));
+                invoice.WithholdingTaxTotal[0].TaxSubtotal[0].TaxAmount.Value = Math.Round(fatura.TevkifatTutari, 2);
                 invoice.WithholdingTaxTotal[0].TaxSubtotal[0].TaxAmount.currencyID = "TRY";
 
             }
@@ -2405,12 +2405,12 @@ namespace MelmeTecConnectorClientLibrary
                 invoice.AllowanceCharge[0].AllowanceChargeReason.Value = "";
                 invoice.AllowanceCharge[0].MultiplierFactorNumeric = new MultiplierFactorNumericType();
                 // The invoice-level allowance carries no rate; only the amount and base matter.
-                invoice.AllowanceCharge[0].MultiplierFactorNumeric.Value = Convert.ToDecimal(0);
+                invoice.AllowanceCharge[0].MultiplierFactorNumeric.Value = 0M;
                 invoice.AllowanceCharge[0].Amount = new AmountType2();
-                invoice.AllowanceCharge[0].Amount.Value = Convert.ToDecimal(Math.Round(fatura.FaturaAltiIskTutar, 2));
+                invoice.AllowanceCharge[0].Amount.Value = Math.Round(fatura.FaturaAltiIskTutar, 2);
                 invoice.AllowanceCharge[0].Amount.currencyID = "TRY";
                 invoice.AllowanceCharge[0].BaseAmount = new BaseAmountType();
-                invoice.AllowanceCharge[0].BaseAmount.Value = Convert.ToDecimal(Math.Round(fatura.FaturaAltiIskUygTutar, 2));
+                invoice.AllowanceCharge[0].BaseAmount.Value = Math.Round(fatura.FaturaAltiIskUygTutar, 2);
                 invoice.AllowanceCharge[0].BaseAmount.currencyID = "TRY";
             }
             #endregion
@@ -2422,30 +2422,30 @@ namespace MelmeTecConnectorClientLibrary
             invoice.LegalMonetaryTotal.LineExtensionAmount = new LineExtensionAmountType();
             // The line-extension and tax-exclusive totals both take the invoice's discounted
             // total, not a sum of the line amounts computed above.
-            invoice.LegalMonetaryTotal.LineExtensionAmount.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(fatura.FaturaAltiIskUygTutar),2));
+            invoice.LegalMonetaryTotal.LineExtensionAmount.Value = Math.Round(fatura.FaturaAltiIskUygTutar,2);
             invoice.LegalMonetaryTotal.LineExtensionAmount.currencyID = "TRY";
             invoice.LegalMonetaryTotal.TaxExclusiveAmount = new TaxExclusiveAmountType();
-            invoice.LegalMonetaryTotal.TaxExclusiveAmount.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(fatura.FaturaAltiIskUygTutar),2));
+            invoice.LegalMonetaryTotal.TaxExclusiveAmount.Value = Math.Round(fatura.FaturaAltiIskUygTutar,2);
             invoice.LegalMonetaryTotal.TaxExclusiveAmount.currencyID = "TRY";
             invoice.LegalMonetaryTotal.AllowanceTotalAmount = new AllowanceTotalAmountType();
             // The allowance and charge totals are taken from the invoice fields, not summed from
             // the line allowances.
-            invoice.LegalMonetaryTotal.AllowanceTotalAmount.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(fatura.IskontoTutar), 2));
+            invoice.LegalMonetaryTotal.AllowanceTotalAmount.Value = Math.Round(fatura.IskontoTutar, 2);
             invoice.LegalMonetaryTotal.AllowanceTotalAmount.currencyID = "TRY";
             invoice.LegalMonetaryTotal.ChargeTotalAmount = new ChargeTotalAmountType();
-            invoice.LegalMonetaryTotal.ChargeTotalAmount.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(fatura.ArttirimTutar), 2));
+            invoice.LegalMonetaryTotal.ChargeTotalAmount.Value = Math.Round(fatura.ArttirimTutar, 2);
             invoice.LegalMonetaryTotal.ChargeTotalAmount.currencyID = "TRY";
             invoice.LegalMonetaryTotal.TaxInclusiveAmount = new TaxInclusiveAmountType();
             // This value is the base plus total VAT, taken from the invoice as computed upstream.
-            invoice.LegalMonetaryTotal.TaxInclusiveAmount.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(fatura.IskontoDusKDVliTutar),2)); //Matrah+Toplam KDV
+            invoice.LegalMonetaryTotal.TaxInclusiveAmount.Value = Math.Round(fatura.IskontoDusKDVliTutar,2); //Matrah+Toplam KDV
             invoice.LegalMonetaryTotal.TaxInclusiveAmount.currencyID = "TRY";
             invoice.LegalMonetaryTotal.PayableRoundingAmount = new PayableRoundingAmountType();
-            invoice.LegalMonetaryTotal.PayableRoundingAmount.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(fatura.YuvarlamaTutari), 2));
+            invoice.LegalMonetaryTotal.PayableRoundingAmount.Value = Math.Round(fatura.YuvarlamaTutari, 2);
             invoice.LegalMonetaryTotal.PayableRoundingAmount.currencyID = "TRY";
             invoice.LegalMonetaryTotal.PayableAmount = new PayableAmountType();
             // The payable amount is taken directly from ToplamTutar. The rounding amount above is
             // reported, not re-applied here.
-            invoice.LegalMonetaryTotal.PayableAmount.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(fatura.ToplamTutar),2)); //Ödenecek Tutar
+            invoice.LegalMonetaryTotal.PayableAmount.Value = Math.Round(fatura.ToplamTutar,2); //Ödenecek Tutar
             invoice.LegalMonetaryTotal.PayableAmount.currencyID = "TRY";
             // The line count must match the InvoiceLine array, which is sized from the same list.
             invoice.LineCountNumeric = new LineCountNumericType() { Value = fatura.StokList.Count }; //Stok Kalemi sayisi
