@@ -2049,7 +2049,7 @@ namespace MelmeTecConnectorClientLibrary
             }
             //Ödeme bilgileri
             if (ConfigurationManager.AppSettings["GonderenIBAN"] != null)
-                if (ConfigurationManager.AppSettings["GonderenIBAN"].ToString() != "")
+                if (ConfigurationManager.AppSettings["GonderenIBAN"] != "")
                 {
                     // There is a single payment means; its code and note are fixed, and it is
                     // payable to the configured account.
@@ -2059,7 +2059,7 @@ namespace MelmeTecConnectorClientLibrary
                     invoice.PaymentMeans[0].PaymentMeansCode.Value = "1";
                     invoice.PaymentMeans[0].PayeeFinancialAccount = new FinancialAccountType();
                     invoice.PaymentMeans[0].PayeeFinancialAccount.ID = new IDType();
-                    invoice.PaymentMeans[0].PayeeFinancialAccount.ID.Value = ConfigurationManager.AppSettings["GonderenIBAN"].ToString();
+                    invoice.PaymentMeans[0].PayeeFinancialAccount.ID.Value = ConfigurationManager.AppSettings["GonderenIBAN"];
                     invoice.PaymentMeans[0].PayeeFinancialAccount.CurrencyCode = new CurrencyCodeType();
                     invoice.PaymentMeans[0].PayeeFinancialAccount.CurrencyCode.Value = "TRY";
                     invoice.PaymentMeans[0].PayeeFinancialAccount.PaymentNote = new PaymentNoteType();
