@@ -1869,7 +1869,7 @@ namespace MelmeTecConnectorClientLibrary
                 IssueDate = new IssueDateType() { Value = fatura.BelgeTarihi },
                 IssueTime = new IssueTimeType() { Value = fatura.BelgeSaati }, 
                 InvoiceTypeCode = new InvoiceTypeCodeType() { Value = fatura.FaturaTipi},
-                Note = new List<NoteType>(new NoteType[] { new NoteType() { Value = fatura.Aciklama }, new NoteType() { Value = fatura.YaziIle } } ).ToArray(),
+                Note = new NoteType[] { new NoteType() { Value = fatura.Aciklama }, new NoteType() { Value = fatura.YaziIle } },
                 DocumentCurrencyCode = new DocumentCurrencyCodeType() { Value = "TRY" },
 
                 Signature = new SignatureType1[] { 
