@@ -1844,16 +1844,16 @@ namespace MelmeTecConnectorClientLibrary
             }
             List<InvoiceType> invoiceTypes = new List<InvoiceType>();
             // Groups the line VAT by rate. Each stock line's base and tax are added into the entry
-            // FindKDV returns for that line's rate. k.Count therefore decides how many VAT
+            // FindKDV returns for that line's rate. kdvList.Count therefore decides how many VAT
             // subtotals the invoice carries, and it sizes the TaxSubtotal array further down.
-            TKDVList k = new TKDVList();
-            foreach (TStok d in fatura.StokList)
+            TKDVList kdvList = new TKDVList();
+            foreach (TStok stok in fatura.StokList)
             {
                // Each stock line needs a non-null KDV object; its rate selects the group it is
                // added to.
-               TKDV o= k.FindKDV(d.KDV.KDVMiktari);
-               o.KDVMatrahi += d.KDV.KDVMatrahi;
-               o.KDVTutari += d.KDV.KDVTutari;
+               TKDV kdv = kdvList.FindKDV(stok.KDV.KDVMiktari);
+               kdv.KDVMatrahi += stok.KDV.KDVMatrahi;
+               kdv.KDVTutari += stok.KDV.KDVTutari;
             }
             // The profile and invoice type come directly from the sales document, so they must
             // hold valid values.
@@ -1992,8 +1992,8 @@ namespace MelmeTecConnectorClientLibrary
                                    // The invoice-level VAT total is the sum over all rate groups,
                                    // rounded to two decimals.
                                    TaxAmount = new TaxAmountType() { currencyID = "TRY",
-                                                                     Value = Math.Round(k.ToplamKDVTutari, 2)}, 
-                                   TaxSubtotal = fatura.OtvTutari > 0? new TaxSubtotalType[k.Count + 1]: new TaxSubtotalType[k.Count] }
+                                                                     Value = Math.Round(kdvList.ToplamKDVTutari, 2)}, 
+                                   TaxSubtotal = fatura.OtvTutari > 0? new TaxSubtotalType[kdvList.Count + 1]: new TaxSubtotalType[kdvList.Count] }
                                },
                 InvoiceLine = new InvoiceLineType[fatura.StokList.Count]
             };
@@ -2066,12 +2066,12 @@ namespace MelmeTecConnectorClientLibrary
                     invoice.PaymentMeans[0].PayeeFinancialAccount.PaymentNote.Value = "Tahsilat";
                 }
             //KDV oranlarına göre vergi alt toplamları
-            for (int i = 0; i <= (k.Count - 1); i++)
+            for (int i = 0; i <= (kdvList.Count - 1); i++)
             {
                 TaxSubtotalType subtotal = new TaxSubtotalType();
-                TKDV kdv = k[i];
+                TKDV kdv = kdvList[i];
                 subtotal.CalculationSequenceNumeric = new CalculationSequenceNumericType();
-                // The sequence numbers start at 1, following the order of the groups in k.
+                // The sequence numbers start at 1, following the order of the groups in kdvList.
                 subtotal.CalculationSequenceNumeric.Value = i + 1;
                 subtotal.TaxCategory = new TaxCategoryType();
                 subtotal.TaxCategory.TaxScheme = new TaxSchemeType();
@@ -2125,9 +2125,9 @@ namespace MelmeTecConnectorClientLibrary
                 otvSubtotal.TaxAmount = new TaxAmountType();
                 otvSubtotal.TaxAmount.Value = Math.Round(fatura.OtvTutari, 2);
                 otvSubtotal.TaxAmount.currencyID = "TRY";
-                // Index k.Count is the extra slot reserved only when OtvTutari > 0. Both sides use
+                // Index kdvList.Count is the extra slot reserved only when OtvTutari > 0. Both sides use
                 // the same test, so this slot exists exactly when it is written.
-                invoice.TaxTotal[0].TaxSubtotal[k.Count] = otvSubtotal;
+                invoice.TaxTotal[0].TaxSubtotal[kdvList.Count] = otvSubtotal;
             }
 
             for (int i = 0; i <= (fatura.StokList.Count - 1); i++)
@@ -2136,7 +2136,7 @@ namespace MelmeTecConnectorClientLibrary
                 {
                     TaxTotal = new TaxTotalType(),
                 };
-                TStok d = fatura.StokList[i];
+                TStok stok = fatura.StokList[i];
                 invoiceline.ID = new IDType() { Value = (i + 1).ToString() }; //Satırdaki Sıra No
                 invoiceline.Item = new ItemType()
                 {
@@ -2144,40 +2144,40 @@ namespace MelmeTecConnectorClientLibrary
                     {
                         ID = new IDType()
                         {
-                            Value = d.UrunKodu // Satırdaki Stok Kodu
+                            Value = stok.UrunKodu // Satırdaki Stok Kodu
                         }
                     },
                     Name = new NameType1()
                     {
-                        Value = d.UrunAdi //Satırdaki Stok Adı
+                        Value = stok.UrunAdi //Satırdaki Stok Adı
                     }
                 };
                 invoiceline.InvoicedQuantity = new InvoicedQuantityType()
                 {
-                    unitCode = d.Birimi != "NIU" ? d.Birimi : "C62", //Satırdaki Miktar Birimi
-                    Value = Math.Round(d.Miktari, 6) //Satırdaki Satın Alınan Miktar
+                    unitCode = stok.Birimi != "NIU" ? stok.Birimi : "C62", //Satırdaki Miktar Birimi
+                    Value = Math.Round(stok.Miktari, 6) //Satırdaki Satın Alınan Miktar
                 };
                 invoiceline.Price = new PriceType()
                 {
                     PriceAmount = new PriceAmountType()
                     {
                         currencyID = "TRY",
-                        Value = Math.Round(d.Fiyati, 6) //Satırdaki Satın Alınan Ürünün Birim Cinsinden Fiyatı
+                        Value = Math.Round(stok.Fiyati, 6) //Satırdaki Satın Alınan Ürünün Birim Cinsinden Fiyatı
                     }
                 };
                 invoiceline.LineExtensionAmount = new LineExtensionAmountType()
                 {
                     currencyID = "TRY",
-                    Value = Math.Round(d.Miktari * d.Fiyati, 2) //Satırdaki Satın Alınan Ürün Toplam Tutarı
+                    Value = Math.Round(stok.Miktari * stok.Fiyati, 2) //Satırdaki Satın Alınan Ürün Toplam Tutarı
                 };
                 
                 // One allowance entry is made per discount, in list order. iskonto_sayac is the
                 // write index into the array sized to the same count.
-                if (d.Iskonto.Count > 0)
+                if (stok.Iskonto.Count > 0)
                 {
                     int iskonto_sayac = 0;
-                    invoiceline.AllowanceCharge = new AllowanceChargeType[d.Iskonto.Count];
-                    foreach (TIskonto iskonto in d.Iskonto)
+                    invoiceline.AllowanceCharge = new AllowanceChargeType[stok.Iskonto.Count];
+                    foreach (TIskonto iskonto in stok.Iskonto)
                     {
                         invoiceline.AllowanceCharge[iskonto_sayac] = new AllowanceChargeType()
                         {
@@ -2213,12 +2213,12 @@ namespace MelmeTecConnectorClientLibrary
                     invoiceline.TaxTotal.TaxAmount = new TaxAmountType()
                     {
                         currencyID = "TRY",
-                        Value = Math.Round(d.KDV.KDVTutari, 2)//Satırdaki Satın Alınan Ürünün KDV Tutarı
+                        Value = Math.Round(stok.KDV.KDVTutari, 2)//Satırdaki Satın Alınan Ürünün KDV Tutarı
                     };
                     // The line's subtotal array has a second slot only when the line has ÖTV.
                     // Index 1 is written under the same condition below, so the two tests must
                     // match.
-                    if(d.OtvTutari>0)
+                    if(stok.OtvTutari>0)
                     invoiceline.TaxTotal.TaxSubtotal = new TaxSubtotalType[2];
                     else
                     invoiceline.TaxTotal.TaxSubtotal = new TaxSubtotalType[1];
@@ -2226,16 +2226,16 @@ namespace MelmeTecConnectorClientLibrary
                     invoiceline.TaxTotal.TaxSubtotal[0].TaxableAmount = new TaxableAmountType()
                     {
                         currencyID = "TRY",
-                        Value = Math.Round(d.KDV.KDVMatrahi, 2)//Satırdaki Satın Alınan Ürünün KDV Hariç Tutarı
+                        Value = Math.Round(stok.KDV.KDVMatrahi, 2)//Satırdaki Satın Alınan Ürünün KDV Hariç Tutarı
                     };
                     invoiceline.TaxTotal.TaxSubtotal[0].Percent = new PercentType1()
                     {
-                        Value = Math.Round(d.KDV.KDVMiktari, 2) //Satırdaki Satın Alınan Ürünün KDV Yüzdesi
+                        Value = Math.Round(stok.KDV.KDVMiktari, 2) //Satırdaki Satın Alınan Ürünün KDV Yüzdesi
                     };
                     invoiceline.TaxTotal.TaxSubtotal[0].TaxAmount = new TaxAmountType()
                     {
                         currencyID = "TRY",
-                        Value = Math.Round(d.KDV.KDVTutari, 2)//Satırdaki Satın Alınan Ürünün KDV Tutarı
+                        Value = Math.Round(stok.KDV.KDVTutari, 2)//Satırdaki Satın Alınan Ürünün KDV Tutarı
                     };
                     invoiceline.TaxTotal.TaxSubtotal[0].TaxCategory = new TaxCategoryType();
                     // The category name is "KDV", while the invoice-level subtotals use the scheme
@@ -2254,17 +2254,17 @@ namespace MelmeTecConnectorClientLibrary
                         Value = "0015" //Tax Tip Kodu
                     };
                     // Same zero-rate or zero-tax exemption rule as the invoice-level subtotals.
-                    if (d.KDV.KDVMiktari == 0)
+                    if (stok.KDV.KDVMiktari == 0)
                     {
                         invoiceline.TaxTotal.TaxSubtotal[0].TaxCategory.TaxExemptionReason = new TaxExemptionReasonType() { Value = "Sıfır(0) KDV li Ürün" };
                         invoiceline.TaxTotal.TaxSubtotal[0].TaxCategory.TaxExemptionReasonCode = new TaxExemptionReasonCodeType() { Value = "351" };
                     }
-                    if (Math.Round(d.KDV.KDVTutari, 2) == 0)
+                    if (Math.Round(stok.KDV.KDVTutari, 2) == 0)
                     {
                         invoiceline.TaxTotal.TaxSubtotal[0].TaxCategory.TaxExemptionReason = new TaxExemptionReasonType() { Value = "Sıfır(0) KDV li Ürün" };
                         invoiceline.TaxTotal.TaxSubtotal[0].TaxCategory.TaxExemptionReasonCode = new TaxExemptionReasonCodeType() { Value = "351" };
                     }
-                    if (d.OtvTutari > 0)
+                    if (stok.OtvTutari > 0)
                     {
                         invoiceline.TaxTotal.TaxSubtotal[1] = new TaxSubtotalType();
                         
@@ -2272,16 +2272,16 @@ namespace MelmeTecConnectorClientLibrary
                         invoiceline.TaxTotal.TaxSubtotal[1].TaxableAmount = new TaxableAmountType()
                         {
                             currencyID = "TRY",
-                            Value = Math.Round(d.KDV.KDVMatrahi, 2)//Satırdaki Satın Alınan Ürünün KDV Hariç Tutarı
+                            Value = Math.Round(stok.KDV.KDVMatrahi, 2)//Satırdaki Satın Alınan Ürünün KDV Hariç Tutarı
                         };
                         invoiceline.TaxTotal.TaxSubtotal[1].Percent = new PercentType1()
                         {
-                            Value = Math.Round(d.OtvOrani, 2) //Satırdaki Satın Alınan Ürünün ÖTV Yüzdesi
+                            Value = Math.Round(stok.OtvOrani, 2) //Satırdaki Satın Alınan Ürünün ÖTV Yüzdesi
                         };
                         invoiceline.TaxTotal.TaxSubtotal[1].TaxAmount = new TaxAmountType()
                         {
                             currencyID = "TRY",
-                            Value = Math.Round(d.OtvTutari, 2)//Satırdaki Satın Alınan Ürünün ÖTV Tutarı
+                            Value = Math.Round(stok.OtvTutari, 2)//Satırdaki Satın Alınan Ürünün ÖTV Tutarı
                         };
                         invoiceline.TaxTotal.TaxSubtotal[1].TaxCategory = new TaxCategoryType();
                         invoiceline.TaxTotal.TaxSubtotal[1].TaxCategory.TaxScheme = new TaxSchemeType();
@@ -2293,46 +2293,46 @@ namespace MelmeTecConnectorClientLibrary
                         // the invoice.
                         invoiceline.TaxTotal.TaxSubtotal[1].TaxCategory.TaxScheme.TaxTypeCode = new TaxTypeCodeType()
                         {
-                            Value = d.OtvKodu //Tax Tip Kodu
+                            Value = stok.OtvKodu //Tax Tip Kodu
                         };                        
                     }
                     // Line-level withholding is added only for lines with a positive withholding
                     // amount. Its taxable amount is the line's VAT amount, not the goods amount.
-                    if (d.TevkifatTutari > 0)
+                    if (stok.TevkifatTutari > 0)
                     {
                         invoiceline.WithholdingTaxTotal = new TaxTotalType[1];
                         invoiceline.WithholdingTaxTotal[0] = new TaxTotalType();
                         invoiceline.WithholdingTaxTotal[0].TaxAmount = new TaxAmountType()
                         {
                             currencyID = "TRY",
-                            Value = Math.Round(d.TevkifatTutari, 2)
+                            Value = Math.Round(stok.TevkifatTutari, 2)
                         };
                         invoiceline.WithholdingTaxTotal[0].TaxSubtotal = new TaxSubtotalType[1];
                         invoiceline.WithholdingTaxTotal[0].TaxSubtotal[0] = new TaxSubtotalType();
                         invoiceline.WithholdingTaxTotal[0].TaxSubtotal[0].TaxableAmount = new TaxableAmountType()
                         {
                             currencyID = "TRY",
-                            Value = Math.Round(d.KDV.KDVTutari, 2)//Satırdaki KDV Tutarı
+                            Value = Math.Round(stok.KDV.KDVTutari, 2)//Satırdaki KDV Tutarı
                         };
                         invoiceline.WithholdingTaxTotal[0].TaxSubtotal[0].Percent = new PercentType1()
                         {
-                            Value = Convert.ToInt32(Math.Round(d.TevkifatOrani)) //Satırdaki Tevkifat Oranı
+                            Value = Convert.ToInt32(Math.Round(stok.TevkifatOrani)) //Satırdaki Tevkifat Oranı
                         };
                         invoiceline.WithholdingTaxTotal[0].TaxSubtotal[0].TaxAmount = new TaxAmountType()
                         {
                             currencyID = "TRY",
-                            Value = Math.Round(d.TevkifatTutari, 2)//Satırdaki Tevkifat Tutarı
+                            Value = Math.Round(stok.TevkifatTutari, 2)//Satırdaki Tevkifat Tutarı
                         };
                         invoiceline.WithholdingTaxTotal[0].TaxSubtotal[0].TaxCategory = new TaxCategoryType();
                         invoiceline.WithholdingTaxTotal[0].TaxSubtotal[0].TaxCategory.TaxScheme = new TaxSchemeType();
                         invoiceline.WithholdingTaxTotal[0].TaxSubtotal[0].TaxCategory.TaxScheme.Name = new NameType1()
                         {
-                            Value = d.TevkifatAciklama //Tax Adı
+                            Value = stok.TevkifatAciklama //Tax Adı
                         };
                         // The withholding code and name come from the line fields.
                         invoiceline.WithholdingTaxTotal[0].TaxSubtotal[0].TaxCategory.TaxScheme.TaxTypeCode = new TaxTypeCodeType()
                         {
-                            Value = d.TevkifatKodu //Tax Tip Kodu                            
+                            Value = stok.TevkifatKodu //Tax Tip Kodu                            
                         };
                     }
                 
@@ -2383,7 +2383,7 @@ namespace MelmeTecConnectorClientLibrary
                 // The code comes from the invoice field.
                 invoice.WithholdingTaxTotal[0].TaxSubtotal[0].TaxCategory.TaxScheme.TaxTypeCode.Value = fatura.TevkifatKodu; //Boyutsal Tevkifat Kodu
                 invoice.WithholdingTaxTotal[0].TaxSubtotal[0].TaxableAmount = new TaxableAmountType();
-                invoice.WithholdingTaxTotal[0].TaxSubtotal[0].TaxableAmount.Value = Math.Round(k.ToplamKDVTutari, 2);
+                invoice.WithholdingTaxTotal[0].TaxSubtotal[0].TaxableAmount.Value = Math.Round(kdvList.ToplamKDVTutari, 2);
                 invoice.WithholdingTaxTotal[0].TaxSubtotal[0].TaxableAmount.currencyID = "TRY";
                 invoice.WithholdingTaxTotal[0].TaxSubtotal[0].Percent = new PercentType1();
                 // As on the lines, the percent is reduced to an integer with ToEven rounding.
