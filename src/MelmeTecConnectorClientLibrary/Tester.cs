@@ -51,8 +51,8 @@ namespace MelmeTecConnectorClientLibrary
             // are int.MaxValue (2147483647), which allows large responses such as full invoice
             // content and user-list archives.
             b.MaxBufferSize = int.MaxValue;
-            b.MaxBufferPoolSize = 2147483647;
-            b.MaxReceivedMessageSize = 2147483647;
+            b.MaxBufferPoolSize = int.MaxValue;
+            b.MaxReceivedMessageSize = int.MaxValue;
             b.MessageEncoding = System.ServiceModel.WSMessageEncoding.Text;
             b.TextEncoding = System.Text.Encoding.UTF8;
             b.TransferMode = System.ServiceModel.TransferMode.Buffered;
@@ -123,16 +123,15 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 hata = "requestError XML:" + s + Environment.NewLine +
-                "requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID + Environment.NewLine +
-                "requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE + Environment.NewLine +
-                "requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX + Environment.NewLine +
-                "requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified + Environment.NewLine +
-                "requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES + Environment.NewLine +
-                "requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES + Environment.NewLine +
-                "requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID + Environment.NewLine +
-                "requestError STACKTRACE:" + requestError.Detail.STACKTRACE + Environment.NewLine;
+                "requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID + Environment.NewLine +
+                "requestError ERROR_CODE:" + ex.Detail.ERROR_CODE + Environment.NewLine +
+                "requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX + Environment.NewLine +
+                "requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified + Environment.NewLine +
+                "requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES + Environment.NewLine +
+                "requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES + Environment.NewLine +
+                "requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID + Environment.NewLine +
+                "requestError STACKTRACE:" + ex.Detail.STACKTRACE + Environment.NewLine;
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -190,17 +189,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 Console.WriteLine("FaultException with RequestFault catched:");
                 Console.WriteLine("requestError XML:" + s);
-                Console.WriteLine("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                Console.WriteLine("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                Console.WriteLine("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                Console.WriteLine("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                Console.WriteLine("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                Console.WriteLine("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                Console.WriteLine("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                Console.WriteLine("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                Console.WriteLine("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                Console.WriteLine("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                Console.WriteLine("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                Console.WriteLine("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -238,17 +236,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 mainForm.Log("FaultException with RequestFault catched:");
                 mainForm.Log("requestError XML:" + s);
-                mainForm.Log("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                mainForm.Log("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                mainForm.Log("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                mainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                mainForm.Log("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                mainForm.Log("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                mainForm.Log("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                mainForm.Log("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                mainForm.Log("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                mainForm.Log("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                mainForm.Log("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                mainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                mainForm.Log("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                mainForm.Log("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                mainForm.Log("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                mainForm.Log("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -287,17 +284,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 Console.WriteLine("FaultException with RequestFault catched:");
                 Console.WriteLine("requestError XML:" + s);
-                Console.WriteLine("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                Console.WriteLine("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                Console.WriteLine("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                Console.WriteLine("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                Console.WriteLine("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                Console.WriteLine("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                Console.WriteLine("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                Console.WriteLine("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                Console.WriteLine("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                Console.WriteLine("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                Console.WriteLine("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                Console.WriteLine("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -330,24 +326,21 @@ namespace MelmeTecConnectorClientLibrary
                 GetUserListBinaryResponse resp = _service.GetUserListBinary(req);
                 byte[] bytes = resp.Item.Value;
                 File.WriteAllBytes(Path.Combine(_path, "GetUserListBinary_xml.zip"), bytes);
-                // The decoded string is not used afterwards.
-                string str = System.Text.Encoding.UTF8.GetString(bytes);
                 Console.WriteLine("{0} bytes, OK", bytes.Length);
             }
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 Console.WriteLine("FaultException with RequestFault catched:");
                 Console.WriteLine("requestError XML:" + s);
-                Console.WriteLine("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                Console.WriteLine("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                Console.WriteLine("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                Console.WriteLine("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                Console.WriteLine("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                Console.WriteLine("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                Console.WriteLine("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                Console.WriteLine("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                Console.WriteLine("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                Console.WriteLine("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                Console.WriteLine("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                Console.WriteLine("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -379,23 +372,21 @@ namespace MelmeTecConnectorClientLibrary
                 GetUserListBinaryResponse resp = _service.GetUserListBinary(req);
                 byte[] bytes = resp.Item.Value;
                 File.WriteAllBytes(Path.Combine(_path, "GetUserListBinary_csv.zip"), bytes);
-                string str = System.Text.Encoding.UTF8.GetString(bytes);
                 Console.WriteLine("{0} bytes, OK", bytes.Length);
             }
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 Console.WriteLine("FaultException with RequestFault catched:");
                 Console.WriteLine("requestError XML:" + s);
-                Console.WriteLine("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                Console.WriteLine("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                Console.WriteLine("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                Console.WriteLine("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                Console.WriteLine("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                Console.WriteLine("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                Console.WriteLine("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                Console.WriteLine("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                Console.WriteLine("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                Console.WriteLine("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                Console.WriteLine("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                Console.WriteLine("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -529,17 +520,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 Console.WriteLine("FaultException with RequestFault catched:");
                 Console.WriteLine("requestError XML:" + s);
-                Console.WriteLine("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                Console.WriteLine("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                Console.WriteLine("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                Console.WriteLine("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                Console.WriteLine("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                Console.WriteLine("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                Console.WriteLine("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                Console.WriteLine("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                Console.WriteLine("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                Console.WriteLine("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                Console.WriteLine("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                Console.WriteLine("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -656,17 +646,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 Console.WriteLine("FaultException with RequestFault catched:");
                 Console.WriteLine("requestError XML:" + s);
-                Console.WriteLine("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                Console.WriteLine("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                Console.WriteLine("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                Console.WriteLine("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                Console.WriteLine("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                Console.WriteLine("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                Console.WriteLine("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                Console.WriteLine("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                Console.WriteLine("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                Console.WriteLine("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                Console.WriteLine("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                Console.WriteLine("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -720,17 +709,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 MainForm.Log(UUID + " UUID Li Fatura Alımında Hata Oluştu :");
                 MainForm.Log("requestError XML:" + s);
-                MainForm.Log("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                MainForm.Log("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                MainForm.Log("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                MainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                MainForm.Log("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                MainForm.Log("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                MainForm.Log("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                MainForm.Log("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                MainForm.Log("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                MainForm.Log("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                MainForm.Log("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                MainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                MainForm.Log("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                MainForm.Log("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                MainForm.Log("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                MainForm.Log("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -796,17 +784,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 Console.WriteLine("FaultException with RequestFault catched:");
                 Console.WriteLine("requestError XML:" + s);
-                Console.WriteLine("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                Console.WriteLine("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                Console.WriteLine("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                Console.WriteLine("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                Console.WriteLine("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                Console.WriteLine("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                Console.WriteLine("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                Console.WriteLine("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                Console.WriteLine("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                Console.WriteLine("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                Console.WriteLine("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                Console.WriteLine("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -861,17 +848,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 MainForm.Log("Fatura Alımında Hata Oluştu :");
                 MainForm.Log("requestError XML:" + s);
-                MainForm.Log("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                MainForm.Log("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                MainForm.Log("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                MainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                MainForm.Log("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                MainForm.Log("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                MainForm.Log("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                MainForm.Log("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                MainForm.Log("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                MainForm.Log("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                MainForm.Log("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                MainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                MainForm.Log("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                MainForm.Log("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                MainForm.Log("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                MainForm.Log("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -916,17 +902,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 MainForm.Log("Fatura Alımında Hata Oluştu :");
                 MainForm.Log("requestError XML:" + s);
-                MainForm.Log("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                MainForm.Log("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                MainForm.Log("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                MainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                MainForm.Log("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                MainForm.Log("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                MainForm.Log("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                MainForm.Log("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                MainForm.Log("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                MainForm.Log("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                MainForm.Log("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                MainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                MainForm.Log("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                MainForm.Log("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                MainForm.Log("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                MainForm.Log("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -990,17 +975,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 Console.WriteLine("FaultException with RequestFault catched:");
                 Console.WriteLine("requestError XML:" + s);
-                Console.WriteLine("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                Console.WriteLine("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                Console.WriteLine("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                Console.WriteLine("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                Console.WriteLine("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                Console.WriteLine("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                Console.WriteLine("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                Console.WriteLine("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                Console.WriteLine("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                Console.WriteLine("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                Console.WriteLine("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                Console.WriteLine("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -1061,19 +1045,18 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 Console.WriteLine("FaultException with RequestFault catched:");
                 Console.WriteLine("requestError XML:" + s);
-                Console.WriteLine("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                Console.WriteLine("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
+                Console.WriteLine("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                Console.WriteLine("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
                 // All handlers log the same fault fields, so output from different calls can be
                 // compared.
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                Console.WriteLine("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                Console.WriteLine("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                Console.WriteLine("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                Console.WriteLine("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                Console.WriteLine("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                Console.WriteLine("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                Console.WriteLine("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                Console.WriteLine("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -1117,17 +1100,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 MainForm.Log(EFaturaKodu + " Kodlu Faturaya Ait Görüntü Alınırken Hata :");
                 MainForm.Log("requestError XML:" + s);
-                MainForm.Log("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                MainForm.Log("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                MainForm.Log("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                MainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                MainForm.Log("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                MainForm.Log("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                MainForm.Log("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                MainForm.Log("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                MainForm.Log("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                MainForm.Log("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                MainForm.Log("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                MainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                MainForm.Log("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                MainForm.Log("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                MainForm.Log("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                MainForm.Log("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -1179,17 +1161,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 Console.WriteLine("FaultException with RequestFault catched:");
                 Console.WriteLine("requestError XML:" + s);
-                Console.WriteLine("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                Console.WriteLine("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                Console.WriteLine("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                Console.WriteLine("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                Console.WriteLine("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                Console.WriteLine("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                Console.WriteLine("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                Console.WriteLine("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                Console.WriteLine("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                Console.WriteLine("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                Console.WriteLine("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                Console.WriteLine("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -1231,17 +1212,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 MainForm.Log(BelgeKodu + " Kodlu Belgeye Ait Durum Dorgulanırken Hata :");
                 MainForm.Log("requestError XML:" + s);
-                MainForm.Log("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                MainForm.Log("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                MainForm.Log("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                MainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                MainForm.Log("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                MainForm.Log("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                MainForm.Log("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                MainForm.Log("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                MainForm.Log("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                MainForm.Log("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                MainForm.Log("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                MainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                MainForm.Log("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                MainForm.Log("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                MainForm.Log("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                MainForm.Log("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -1289,17 +1269,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 Console.WriteLine("FaultException with RequestFault catched:");
                 Console.WriteLine("requestError XML:" + s);
-                Console.WriteLine("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                Console.WriteLine("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                Console.WriteLine("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                Console.WriteLine("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                Console.WriteLine("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                Console.WriteLine("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                Console.WriteLine("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                Console.WriteLine("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                Console.WriteLine("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                Console.WriteLine("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                Console.WriteLine("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                Console.WriteLine("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -1347,17 +1326,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 Console.WriteLine("FaultException with RequestFault catched:");
                 Console.WriteLine("requestError XML:" + s);
-                Console.WriteLine("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                Console.WriteLine("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                Console.WriteLine("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                Console.WriteLine("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                Console.WriteLine("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                Console.WriteLine("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                Console.WriteLine("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                Console.WriteLine("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                Console.WriteLine("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                Console.WriteLine("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                Console.WriteLine("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                Console.WriteLine("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -1408,17 +1386,16 @@ namespace MelmeTecConnectorClientLibrary
                 catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
                 {
                     string s = xmlSerializeObject(ex.Detail);
-                    var requestError = ex;
                     MainForm.Log(sUUID + " UUID Li Gelen Faturaya " + REDKABUL + " Cevabı Verilirken Hata :");
                     MainForm.Log("requestError XML:" + s);
-                    MainForm.Log("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                    MainForm.Log("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                    MainForm.Log("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                    MainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                    MainForm.Log("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                    MainForm.Log("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                    MainForm.Log("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                    MainForm.Log("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                    MainForm.Log("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                    MainForm.Log("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                    MainForm.Log("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                    MainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                    MainForm.Log("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                    MainForm.Log("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                    MainForm.Log("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                    MainForm.Log("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
                 }
                 catch (System.ServiceModel.FaultException ex)
                 {
@@ -1459,17 +1436,16 @@ namespace MelmeTecConnectorClientLibrary
                 catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
                 {
                     string s = xmlSerializeObject(ex.Detail);
-                    var requestError = ex;
                     MainForm.Log(sUUID + " UUID Li Gelen Faturaya " + REDKABUL + " Cevabı Verilirken Hata :");
                     MainForm.Log("requestError XML:" + s);
-                    MainForm.Log("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                    MainForm.Log("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                    MainForm.Log("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                    MainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                    MainForm.Log("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                    MainForm.Log("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                    MainForm.Log("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                    MainForm.Log("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                    MainForm.Log("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                    MainForm.Log("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                    MainForm.Log("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                    MainForm.Log("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                    MainForm.Log("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                    MainForm.Log("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                    MainForm.Log("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                    MainForm.Log("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
                 }
                 catch (System.ServiceModel.FaultException ex)
                 {
@@ -1516,17 +1492,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 Console.WriteLine("FaultException with RequestFault catched:");
                 Console.WriteLine("requestError XML:" + s);
-                Console.WriteLine("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                Console.WriteLine("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                Console.WriteLine("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                Console.WriteLine("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                Console.WriteLine("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                Console.WriteLine("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                Console.WriteLine("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                Console.WriteLine("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                Console.WriteLine("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                Console.WriteLine("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                Console.WriteLine("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                Console.WriteLine("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -1571,17 +1546,16 @@ namespace MelmeTecConnectorClientLibrary
             catch (System.ServiceModel.FaultException<REQUEST_ERRORType> ex)
             {
                 string s = xmlSerializeObject(ex.Detail);
-                var requestError = ex;
                 Console.WriteLine("FaultException with RequestFault catched:");
                 Console.WriteLine("requestError XML:" + s);
-                Console.WriteLine("requestError CLIENT_TXN_ID:" + requestError.Detail.CLIENT_TXN_ID);
-                Console.WriteLine("requestError ERROR_CODE:" + requestError.Detail.ERROR_CODE);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + requestError.Detail.ERROR_ELEMENT_INDEX);
-                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + requestError.Detail.ERROR_ELEMENT_INDEXSpecified);
-                Console.WriteLine("requestError ERROR_LONG_DES:" + requestError.Detail.ERROR_LONG_DES);
-                Console.WriteLine("requestError ERROR_SHORT_DES:" + requestError.Detail.ERROR_SHORT_DES);
-                Console.WriteLine("requestError INTL_TXN_ID:" + requestError.Detail.INTL_TXN_ID);
-                Console.WriteLine("requestError STACKTRACE:" + requestError.Detail.STACKTRACE);
+                Console.WriteLine("requestError CLIENT_TXN_ID:" + ex.Detail.CLIENT_TXN_ID);
+                Console.WriteLine("requestError ERROR_CODE:" + ex.Detail.ERROR_CODE);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEX:" + ex.Detail.ERROR_ELEMENT_INDEX);
+                Console.WriteLine("requestError ERROR_ELEMENT_INDEXSpecified:" + ex.Detail.ERROR_ELEMENT_INDEXSpecified);
+                Console.WriteLine("requestError ERROR_LONG_DES:" + ex.Detail.ERROR_LONG_DES);
+                Console.WriteLine("requestError ERROR_SHORT_DES:" + ex.Detail.ERROR_SHORT_DES);
+                Console.WriteLine("requestError INTL_TXN_ID:" + ex.Detail.INTL_TXN_ID);
+                Console.WriteLine("requestError STACKTRACE:" + ex.Detail.STACKTRACE);
             }
             catch (System.ServiceModel.FaultException ex)
             {
@@ -1870,16 +1844,16 @@ namespace MelmeTecConnectorClientLibrary
             }
             List<InvoiceType> invoiceTypes = new List<InvoiceType>();
             // Groups the line VAT by rate. Each stock line's base and tax are added into the entry
-            // FindKDV returns for that line's rate. k.Count therefore decides how many VAT
+            // FindKDV returns for that line's rate. kdvList.Count therefore decides how many VAT
             // subtotals the invoice carries, and it sizes the TaxSubtotal array further down.
-            TKDVList k = new TKDVList();
-            foreach (TStok d in fatura.StokList)
+            TKDVList kdvList = new TKDVList();
+            foreach (TStok stok in fatura.StokList)
             {
                // Each stock line needs a non-null KDV object; its rate selects the group it is
                // added to.
-               TKDV o= k.FindKDV(d.KDV.KDVMiktari);
-               o.KDVMatrahi += d.KDV.KDVMatrahi;
-               o.KDVTutari += d.KDV.KDVTutari;
+               TKDV kdv = kdvList.FindKDV(stok.KDV.KDVMiktari);
+               kdv.KDVMatrahi += stok.KDV.KDVMatrahi;
+               kdv.KDVTutari += stok.KDV.KDVTutari;
             }
             // The profile and invoice type come directly from the sales document, so they must
             // hold valid values.
@@ -1895,7 +1869,7 @@ namespace MelmeTecConnectorClientLibrary
                 IssueDate = new IssueDateType() { Value = fatura.BelgeTarihi },
                 IssueTime = new IssueTimeType() { Value = fatura.BelgeSaati }, 
                 InvoiceTypeCode = new InvoiceTypeCodeType() { Value = fatura.FaturaTipi},
-                Note = new List<NoteType>(new NoteType[] { new NoteType() { Value = fatura.Aciklama }, new NoteType() { Value = fatura.YaziIle } } ).ToArray(),
+                Note = new NoteType[] { new NoteType() { Value = fatura.Aciklama }, new NoteType() { Value = fatura.YaziIle } },
                 DocumentCurrencyCode = new DocumentCurrencyCodeType() { Value = "TRY" },
 
                 Signature = new SignatureType1[] { 
@@ -2018,8 +1992,8 @@ namespace MelmeTecConnectorClientLibrary
                                    // The invoice-level VAT total is the sum over all rate groups,
                                    // rounded to two decimals.
                                    TaxAmount = new TaxAmountType() { currencyID = "TRY",
-                                                                     Value = System.Convert.ToDecimal(Math.Round(System.Convert.ToDecimal(k.ToplamKDVTutari), 2))}, 
-                                   TaxSubtotal = fatura.OtvTutari > 0? new TaxSubtotalType[k.Count + 1]: new TaxSubtotalType[k.Count] }
+                                                                     Value = Math.Round(kdvList.ToplamKDVTutari, 2)}, 
+                                   TaxSubtotal = fatura.OtvTutari > 0? new TaxSubtotalType[kdvList.Count + 1]: new TaxSubtotalType[kdvList.Count] }
                                },
                 InvoiceLine = new InvoiceLineType[fatura.StokList.Count]
             };
@@ -2075,7 +2049,7 @@ namespace MelmeTecConnectorClientLibrary
             }
             //Ödeme bilgileri
             if (ConfigurationManager.AppSettings["GonderenIBAN"] != null)
-                if (ConfigurationManager.AppSettings["GonderenIBAN"].ToString() != "")
+                if (ConfigurationManager.AppSettings["GonderenIBAN"] != "")
                 {
                     // There is a single payment means; its code and note are fixed, and it is
                     // payable to the configured account.
@@ -2085,19 +2059,19 @@ namespace MelmeTecConnectorClientLibrary
                     invoice.PaymentMeans[0].PaymentMeansCode.Value = "1";
                     invoice.PaymentMeans[0].PayeeFinancialAccount = new FinancialAccountType();
                     invoice.PaymentMeans[0].PayeeFinancialAccount.ID = new IDType();
-                    invoice.PaymentMeans[0].PayeeFinancialAccount.ID.Value = ConfigurationManager.AppSettings["GonderenIBAN"].ToString();
+                    invoice.PaymentMeans[0].PayeeFinancialAccount.ID.Value = ConfigurationManager.AppSettings["GonderenIBAN"];
                     invoice.PaymentMeans[0].PayeeFinancialAccount.CurrencyCode = new CurrencyCodeType();
                     invoice.PaymentMeans[0].PayeeFinancialAccount.CurrencyCode.Value = "TRY";
                     invoice.PaymentMeans[0].PayeeFinancialAccount.PaymentNote = new PaymentNoteType();
                     invoice.PaymentMeans[0].PayeeFinancialAccount.PaymentNote.Value = "Tahsilat";
                 }
             //KDV oranlarına göre vergi alt toplamları
-            for (int i = 0; i <= (k.Count - 1); i++)
+            for (int i = 0; i <= (kdvList.Count - 1); i++)
             {
                 TaxSubtotalType subtotal = new TaxSubtotalType();
-                TKDV kdv = k[i];
+                TKDV kdv = kdvList[i];
                 subtotal.CalculationSequenceNumeric = new CalculationSequenceNumericType();
-                // The sequence numbers start at 1, following the order of the groups in k.
+                // The sequence numbers start at 1, following the order of the groups in kdvList.
                 subtotal.CalculationSequenceNumeric.Value = i + 1;
                 subtotal.TaxCategory = new TaxCategoryType();
                 subtotal.TaxCategory.TaxScheme = new TaxSchemeType();
@@ -2109,12 +2083,12 @@ namespace MelmeTecConnectorClientLibrary
                 // Math.Round on decimal uses banker's rounding (MidpointRounding.ToEven) by
                 // default. For example, 2.345 becomes 2.34 and 2.355 becomes 2.36. Totals rounded
                 // this way can differ by one kuruş from away-from-zero rounding.
-                subtotal.TaxableAmount.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(kdv.KDVMatrahi), 2));
+                subtotal.TaxableAmount.Value = Math.Round(kdv.KDVMatrahi, 2);
                 subtotal.TaxableAmount.currencyID = "TRY";
                 subtotal.Percent = new PercentType1();
-                subtotal.Percent.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(kdv.KDVMiktari), 2));
+                subtotal.Percent.Value = Math.Round(kdv.KDVMiktari, 2);
                 subtotal.TaxAmount = new TaxAmountType();
-                subtotal.TaxAmount.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(kdv.KDVTutari), 2));
+                subtotal.TaxAmount.Value = Math.Round(kdv.KDVTutari, 2);
                 subtotal.TaxAmount.currencyID = "TRY";
                 // The exemption reason is set when the rate is zero.
                 if (kdv.KDVMiktari == 0)
@@ -2125,7 +2099,7 @@ namespace MelmeTecConnectorClientLibrary
                 // It is also set when the tax rounds to zero at two decimals, even if the rate is
                 // not zero. For example, 0.004 rounds to 0.00 and gets the exemption. If both
                 // tests hold, the second simply overwrites the same values.
-                if (Math.Round(Convert.ToDecimal(kdv.KDVTutari), 2) == 0)
+                if (Math.Round(kdv.KDVTutari, 2) == 0)
                 {
                     subtotal.TaxCategory.TaxExemptionReason = new TaxExemptionReasonType() { Value = "Sıfır(0) KDV li Ürün" };
                     subtotal.TaxCategory.TaxExemptionReasonCode = new TaxExemptionReasonCodeType() { Value = "351" };
@@ -2144,16 +2118,16 @@ namespace MelmeTecConnectorClientLibrary
                 otvSubtotal.TaxableAmount = new TaxableAmountType();
                 // The ÖTV taxable amount is the invoice's discounted total, not a sum of line
                 // bases. The rate and amount come straight from the invoice-level fields.
-                otvSubtotal.TaxableAmount.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(fatura.IskontoDusTutar), 2));
+                otvSubtotal.TaxableAmount.Value = Math.Round(fatura.IskontoDusTutar, 2);
                 otvSubtotal.TaxableAmount.currencyID = "TRY";
                 otvSubtotal.Percent = new PercentType1();
-                otvSubtotal.Percent.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(fatura.OtvOrani), 2));
+                otvSubtotal.Percent.Value = Math.Round(fatura.OtvOrani, 2);
                 otvSubtotal.TaxAmount = new TaxAmountType();
-                otvSubtotal.TaxAmount.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(fatura.OtvTutari), 2));
+                otvSubtotal.TaxAmount.Value = Math.Round(fatura.OtvTutari, 2);
                 otvSubtotal.TaxAmount.currencyID = "TRY";
-                // Index k.Count is the extra slot reserved only when OtvTutari > 0. Both sides use
+                // Index kdvList.Count is the extra slot reserved only when OtvTutari > 0. Both sides use
                 // the same test, so this slot exists exactly when it is written.
-                invoice.TaxTotal[0].TaxSubtotal[k.Count] = otvSubtotal;
+                invoice.TaxTotal[0].TaxSubtotal[kdvList.Count] = otvSubtotal;
             }
 
             for (int i = 0; i <= (fatura.StokList.Count - 1); i++)
@@ -2162,7 +2136,7 @@ namespace MelmeTecConnectorClientLibrary
                 {
                     TaxTotal = new TaxTotalType(),
                 };
-                TStok d = fatura.StokList[i];
+                TStok stok = fatura.StokList[i];
                 invoiceline.ID = new IDType() { Value = (i + 1).ToString() }; //Satırdaki Sıra No
                 invoiceline.Item = new ItemType()
                 {
@@ -2170,40 +2144,40 @@ namespace MelmeTecConnectorClientLibrary
                     {
                         ID = new IDType()
                         {
-                            Value = d.UrunKodu // Satırdaki Stok Kodu
+                            Value = stok.UrunKodu // Satırdaki Stok Kodu
                         }
                     },
                     Name = new NameType1()
                     {
-                        Value = d.UrunAdi //Satırdaki Stok Adı
+                        Value = stok.UrunAdi //Satırdaki Stok Adı
                     }
                 };
                 invoiceline.InvoicedQuantity = new InvoicedQuantityType()
                 {
-                    unitCode = d.Birimi != "NIU" ? d.Birimi : "C62", //Satırdaki Miktar Birimi
-                    Value = System.Convert.ToDecimal(Math.Round(System.Convert.ToDecimal(d.Miktari), 6)) //Satırdaki Satın Alınan Miktar
+                    unitCode = stok.Birimi != "NIU" ? stok.Birimi : "C62", //Satırdaki Miktar Birimi
+                    Value = Math.Round(stok.Miktari, 6) //Satırdaki Satın Alınan Miktar
                 };
                 invoiceline.Price = new PriceType()
                 {
                     PriceAmount = new PriceAmountType()
                     {
                         currencyID = "TRY",
-                        Value = System.Convert.ToDecimal(Math.Round(System.Convert.ToDecimal(d.Fiyati), 6)) //Satırdaki Satın Alınan Ürünün Birim Cinsinden Fiyatı
+                        Value = Math.Round(stok.Fiyati, 6) //Satırdaki Satın Alınan Ürünün Birim Cinsinden Fiyatı
                     }
                 };
                 invoiceline.LineExtensionAmount = new LineExtensionAmountType()
                 {
                     currencyID = "TRY",
-                    Value = System.Convert.ToDecimal(Math.Round(System.Convert.ToDecimal(d.Miktari * d.Fiyati), 2)) //Satırdaki Satın Alınan Ürün Toplam Tutarı
+                    Value = Math.Round(stok.Miktari * stok.Fiyati, 2) //Satırdaki Satın Alınan Ürün Toplam Tutarı
                 };
                 
                 // One allowance entry is made per discount, in list order. iskonto_sayac is the
                 // write index into the array sized to the same count.
-                if (d.Iskonto.Count > 0)
+                if (stok.Iskonto.Count > 0)
                 {
                     int iskonto_sayac = 0;
-                    invoiceline.AllowanceCharge = new AllowanceChargeType[d.Iskonto.Count];
-                    foreach (TIskonto iskonto in d.Iskonto)
+                    invoiceline.AllowanceCharge = new AllowanceChargeType[stok.Iskonto.Count];
+                    foreach (TIskonto iskonto in stok.Iskonto)
                     {
                         invoiceline.AllowanceCharge[iskonto_sayac] = new AllowanceChargeType()
                         {
@@ -2217,16 +2191,16 @@ namespace MelmeTecConnectorClientLibrary
                             },
                             MultiplierFactorNumeric = new MultiplierFactorNumericType()
                             {
-                                Value = System.Convert.ToDecimal(Math.Round(iskonto.IskontoOrani,4))
+                                Value = Math.Round(iskonto.IskontoOrani,4)
                             },
                             Amount = new AmountType2()
                             {
-                                Value = System.Convert.ToDecimal(Math.Round(iskonto.IskontoTutari, 2)),
+                                Value = Math.Round(iskonto.IskontoTutari, 2),
                                 currencyID = "TRY"
                             },
                             BaseAmount = new BaseAmountType()
                             {
-                                Value = System.Convert.ToDecimal(Math.Round(iskonto.IskontonunUygTutar, 2)),
+                                Value = Math.Round(iskonto.IskontonunUygTutar, 2),
                                 currencyID = "TRY"
                             }
                         };
@@ -2239,12 +2213,12 @@ namespace MelmeTecConnectorClientLibrary
                     invoiceline.TaxTotal.TaxAmount = new TaxAmountType()
                     {
                         currencyID = "TRY",
-                        Value = System.Convert.ToDecimal(Math.Round(System.Convert.ToDecimal(d.KDV.KDVTutari), 2))//Satırdaki Satın Alınan Ürünün KDV Tutarı
+                        Value = Math.Round(stok.KDV.KDVTutari, 2)//Satırdaki Satın Alınan Ürünün KDV Tutarı
                     };
                     // The line's subtotal array has a second slot only when the line has ÖTV.
                     // Index 1 is written under the same condition below, so the two tests must
                     // match.
-                    if(d.OtvTutari>0)
+                    if(stok.OtvTutari>0)
                     invoiceline.TaxTotal.TaxSubtotal = new TaxSubtotalType[2];
                     else
                     invoiceline.TaxTotal.TaxSubtotal = new TaxSubtotalType[1];
@@ -2252,16 +2226,16 @@ namespace MelmeTecConnectorClientLibrary
                     invoiceline.TaxTotal.TaxSubtotal[0].TaxableAmount = new TaxableAmountType()
                     {
                         currencyID = "TRY",
-                        Value = System.Convert.ToDecimal(Math.Round(System.Convert.ToDecimal(d.KDV.KDVMatrahi), 2))//Satırdaki Satın Alınan Ürünün KDV Hariç Tutarı
+                        Value = Math.Round(stok.KDV.KDVMatrahi, 2)//Satırdaki Satın Alınan Ürünün KDV Hariç Tutarı
                     };
                     invoiceline.TaxTotal.TaxSubtotal[0].Percent = new PercentType1()
                     {
-                        Value = System.Convert.ToDecimal(Math.Round(System.Convert.ToDecimal(d.KDV.KDVMiktari), 2)) //Satırdaki Satın Alınan Ürünün KDV Yüzdesi
+                        Value = Math.Round(stok.KDV.KDVMiktari, 2) //Satırdaki Satın Alınan Ürünün KDV Yüzdesi
                     };
                     invoiceline.TaxTotal.TaxSubtotal[0].TaxAmount = new TaxAmountType()
                     {
                         currencyID = "TRY",
-                        Value = System.Convert.ToDecimal(Math.Round(System.Convert.ToDecimal(d.KDV.KDVTutari), 2))//Satırdaki Satın Alınan Ürünün KDV Tutarı
+                        Value = Math.Round(stok.KDV.KDVTutari, 2)//Satırdaki Satın Alınan Ürünün KDV Tutarı
                     };
                     invoiceline.TaxTotal.TaxSubtotal[0].TaxCategory = new TaxCategoryType();
                     // The category name is "KDV", while the invoice-level subtotals use the scheme
@@ -2280,17 +2254,17 @@ namespace MelmeTecConnectorClientLibrary
                         Value = "0015" //Tax Tip Kodu
                     };
                     // Same zero-rate or zero-tax exemption rule as the invoice-level subtotals.
-                    if (d.KDV.KDVMiktari == 0)
+                    if (stok.KDV.KDVMiktari == 0)
                     {
                         invoiceline.TaxTotal.TaxSubtotal[0].TaxCategory.TaxExemptionReason = new TaxExemptionReasonType() { Value = "Sıfır(0) KDV li Ürün" };
                         invoiceline.TaxTotal.TaxSubtotal[0].TaxCategory.TaxExemptionReasonCode = new TaxExemptionReasonCodeType() { Value = "351" };
                     }
-                    if (Math.Round(System.Convert.ToDecimal(d.KDV.KDVTutari), 2) == 0)
+                    if (Math.Round(stok.KDV.KDVTutari, 2) == 0)
                     {
                         invoiceline.TaxTotal.TaxSubtotal[0].TaxCategory.TaxExemptionReason = new TaxExemptionReasonType() { Value = "Sıfır(0) KDV li Ürün" };
                         invoiceline.TaxTotal.TaxSubtotal[0].TaxCategory.TaxExemptionReasonCode = new TaxExemptionReasonCodeType() { Value = "351" };
                     }
-                    if (d.OtvTutari > 0)
+                    if (stok.OtvTutari > 0)
                     {
                         invoiceline.TaxTotal.TaxSubtotal[1] = new TaxSubtotalType();
                         
@@ -2298,16 +2272,16 @@ namespace MelmeTecConnectorClientLibrary
                         invoiceline.TaxTotal.TaxSubtotal[1].TaxableAmount = new TaxableAmountType()
                         {
                             currencyID = "TRY",
-                            Value = System.Convert.ToDecimal(Math.Round(System.Convert.ToDecimal(d.KDV.KDVMatrahi), 2))//Satırdaki Satın Alınan Ürünün KDV Hariç Tutarı
+                            Value = Math.Round(stok.KDV.KDVMatrahi, 2)//Satırdaki Satın Alınan Ürünün KDV Hariç Tutarı
                         };
                         invoiceline.TaxTotal.TaxSubtotal[1].Percent = new PercentType1()
                         {
-                            Value = System.Convert.ToDecimal(Math.Round(System.Convert.ToDecimal(d.OtvOrani), 2)) //Satırdaki Satın Alınan Ürünün ÖTV Yüzdesi
+                            Value = Math.Round(stok.OtvOrani, 2) //Satırdaki Satın Alınan Ürünün ÖTV Yüzdesi
                         };
                         invoiceline.TaxTotal.TaxSubtotal[1].TaxAmount = new TaxAmountType()
                         {
                             currencyID = "TRY",
-                            Value = System.Convert.ToDecimal(Math.Round(System.Convert.ToDecimal(d.OtvTutari), 2))//Satırdaki Satın Alınan Ürünün ÖTV Tutarı
+                            Value = Math.Round(stok.OtvTutari, 2)//Satırdaki Satın Alınan Ürünün ÖTV Tutarı
                         };
                         invoiceline.TaxTotal.TaxSubtotal[1].TaxCategory = new TaxCategoryType();
                         invoiceline.TaxTotal.TaxSubtotal[1].TaxCategory.TaxScheme = new TaxSchemeType();
@@ -2319,46 +2293,46 @@ namespace MelmeTecConnectorClientLibrary
                         // the invoice.
                         invoiceline.TaxTotal.TaxSubtotal[1].TaxCategory.TaxScheme.TaxTypeCode = new TaxTypeCodeType()
                         {
-                            Value = d.OtvKodu //Tax Tip Kodu
+                            Value = stok.OtvKodu //Tax Tip Kodu
                         };                        
                     }
                     // Line-level withholding is added only for lines with a positive withholding
                     // amount. Its taxable amount is the line's VAT amount, not the goods amount.
-                    if (d.TevkifatTutari > 0)
+                    if (stok.TevkifatTutari > 0)
                     {
                         invoiceline.WithholdingTaxTotal = new TaxTotalType[1];
                         invoiceline.WithholdingTaxTotal[0] = new TaxTotalType();
                         invoiceline.WithholdingTaxTotal[0].TaxAmount = new TaxAmountType()
                         {
                             currencyID = "TRY",
-                            Value = System.Convert.ToDecimal(Math.Round(System.Convert.ToDecimal(d.TevkifatTutari), 2))
+                            Value = Math.Round(stok.TevkifatTutari, 2)
                         };
                         invoiceline.WithholdingTaxTotal[0].TaxSubtotal = new TaxSubtotalType[1];
                         invoiceline.WithholdingTaxTotal[0].TaxSubtotal[0] = new TaxSubtotalType();
                         invoiceline.WithholdingTaxTotal[0].TaxSubtotal[0].TaxableAmount = new TaxableAmountType()
                         {
                             currencyID = "TRY",
-                            Value = System.Convert.ToDecimal(Math.Round(System.Convert.ToDecimal(d.KDV.KDVTutari), 2))//Satırdaki KDV Tutarı
+                            Value = Math.Round(stok.KDV.KDVTutari, 2)//Satırdaki KDV Tutarı
                         };
                         invoiceline.WithholdingTaxTotal[0].TaxSubtotal[0].Percent = new PercentType1()
                         {
-                            Value = Convert.ToInt32(Math.Round(System.Convert.ToDecimal(d.TevkifatOrani))) //Satırdaki Tevkifat Oranı
+                            Value = Convert.ToInt32(Math.Round(stok.TevkifatOrani)) //Satırdaki Tevkifat Oranı
                         };
                         invoiceline.WithholdingTaxTotal[0].TaxSubtotal[0].TaxAmount = new TaxAmountType()
                         {
                             currencyID = "TRY",
-                            Value = System.Convert.ToDecimal(Math.Round(System.Convert.ToDecimal(d.TevkifatTutari), 2))//Satırdaki Tevkifat Tutarı
+                            Value = Math.Round(stok.TevkifatTutari, 2)//Satırdaki Tevkifat Tutarı
                         };
                         invoiceline.WithholdingTaxTotal[0].TaxSubtotal[0].TaxCategory = new TaxCategoryType();
                         invoiceline.WithholdingTaxTotal[0].TaxSubtotal[0].TaxCategory.TaxScheme = new TaxSchemeType();
                         invoiceline.WithholdingTaxTotal[0].TaxSubtotal[0].TaxCategory.TaxScheme.Name = new NameType1()
                         {
-                            Value = d.TevkifatAciklama //Tax Adı
+                            Value = stok.TevkifatAciklama //Tax Adı
                         };
                         // The withholding code and name come from the line fields.
                         invoiceline.WithholdingTaxTotal[0].TaxSubtotal[0].TaxCategory.TaxScheme.TaxTypeCode = new TaxTypeCodeType()
                         {
-                            Value = d.TevkifatKodu //Tax Tip Kodu                            
+                            Value = stok.TevkifatKodu //Tax Tip Kodu                            
                         };
                     }
                 
@@ -2396,7 +2370,7 @@ namespace MelmeTecConnectorClientLibrary
                 // the invoice total withholding is positive.
                 invoice.WithholdingTaxTotal = new TaxTotalType[1] { new TaxTotalType() };
                 invoice.WithholdingTaxTotal[0].TaxAmount = new TaxAmountType();
-                invoice.WithholdingTaxTotal[0].TaxAmount.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(fatura.TevkifatTutari), 2));
+                invoice.WithholdingTaxTotal[0].TaxAmount.Value = Math.Round(fatura.TevkifatTutari, 2);
                 invoice.WithholdingTaxTotal[0].TaxAmount.currencyID = "TRY";
                 invoice.WithholdingTaxTotal[0].TaxSubtotal = new TaxSubtotalType[1] { new TaxSubtotalType() };
                 invoice.WithholdingTaxTotal[0].TaxSubtotal[0].CalculationSequenceNumeric = new CalculationSequenceNumericType();
@@ -2409,13 +2383,13 @@ namespace MelmeTecConnectorClientLibrary
                 // The code comes from the invoice field.
                 invoice.WithholdingTaxTotal[0].TaxSubtotal[0].TaxCategory.TaxScheme.TaxTypeCode.Value = fatura.TevkifatKodu; //Boyutsal Tevkifat Kodu
                 invoice.WithholdingTaxTotal[0].TaxSubtotal[0].TaxableAmount = new TaxableAmountType();
-                invoice.WithholdingTaxTotal[0].TaxSubtotal[0].TaxableAmount.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(k.ToplamKDVTutari), 2));
+                invoice.WithholdingTaxTotal[0].TaxSubtotal[0].TaxableAmount.Value = Math.Round(kdvList.ToplamKDVTutari, 2);
                 invoice.WithholdingTaxTotal[0].TaxSubtotal[0].TaxableAmount.currencyID = "TRY";
                 invoice.WithholdingTaxTotal[0].TaxSubtotal[0].Percent = new PercentType1();
                 // As on the lines, the percent is reduced to an integer with ToEven rounding.
                 invoice.WithholdingTaxTotal[0].TaxSubtotal[0].Percent.Value = Convert.ToInt32(Math.Round(fatura.TevkifatOrani));
                 invoice.WithholdingTaxTotal[0].TaxSubtotal[0].TaxAmount = new TaxAmountType();
-                invoice.WithholdingTaxTotal[0].TaxSubtotal[0].TaxAmount.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(fatura.TevkifatTutari), 2));
+                invoice.WithholdingTaxTotal[0].TaxSubtotal[0].TaxAmount.Value = Math.Round(fatura.TevkifatTutari, 2);
                 invoice.WithholdingTaxTotal[0].TaxSubtotal[0].TaxAmount.currencyID = "TRY";
 
             }
@@ -2431,12 +2405,12 @@ namespace MelmeTecConnectorClientLibrary
                 invoice.AllowanceCharge[0].AllowanceChargeReason.Value = "";
                 invoice.AllowanceCharge[0].MultiplierFactorNumeric = new MultiplierFactorNumericType();
                 // The invoice-level allowance carries no rate; only the amount and base matter.
-                invoice.AllowanceCharge[0].MultiplierFactorNumeric.Value = Convert.ToDecimal(0);
+                invoice.AllowanceCharge[0].MultiplierFactorNumeric.Value = 0M;
                 invoice.AllowanceCharge[0].Amount = new AmountType2();
-                invoice.AllowanceCharge[0].Amount.Value = Convert.ToDecimal(Math.Round(fatura.FaturaAltiIskTutar, 2));
+                invoice.AllowanceCharge[0].Amount.Value = Math.Round(fatura.FaturaAltiIskTutar, 2);
                 invoice.AllowanceCharge[0].Amount.currencyID = "TRY";
                 invoice.AllowanceCharge[0].BaseAmount = new BaseAmountType();
-                invoice.AllowanceCharge[0].BaseAmount.Value = Convert.ToDecimal(Math.Round(fatura.FaturaAltiIskUygTutar, 2));
+                invoice.AllowanceCharge[0].BaseAmount.Value = Math.Round(fatura.FaturaAltiIskUygTutar, 2);
                 invoice.AllowanceCharge[0].BaseAmount.currencyID = "TRY";
             }
             #endregion
@@ -2448,30 +2422,30 @@ namespace MelmeTecConnectorClientLibrary
             invoice.LegalMonetaryTotal.LineExtensionAmount = new LineExtensionAmountType();
             // The line-extension and tax-exclusive totals both take the invoice's discounted
             // total, not a sum of the line amounts computed above.
-            invoice.LegalMonetaryTotal.LineExtensionAmount.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(fatura.FaturaAltiIskUygTutar),2));
+            invoice.LegalMonetaryTotal.LineExtensionAmount.Value = Math.Round(fatura.FaturaAltiIskUygTutar,2);
             invoice.LegalMonetaryTotal.LineExtensionAmount.currencyID = "TRY";
             invoice.LegalMonetaryTotal.TaxExclusiveAmount = new TaxExclusiveAmountType();
-            invoice.LegalMonetaryTotal.TaxExclusiveAmount.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(fatura.FaturaAltiIskUygTutar),2));
+            invoice.LegalMonetaryTotal.TaxExclusiveAmount.Value = Math.Round(fatura.FaturaAltiIskUygTutar,2);
             invoice.LegalMonetaryTotal.TaxExclusiveAmount.currencyID = "TRY";
             invoice.LegalMonetaryTotal.AllowanceTotalAmount = new AllowanceTotalAmountType();
             // The allowance and charge totals are taken from the invoice fields, not summed from
             // the line allowances.
-            invoice.LegalMonetaryTotal.AllowanceTotalAmount.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(fatura.IskontoTutar), 2));
+            invoice.LegalMonetaryTotal.AllowanceTotalAmount.Value = Math.Round(fatura.IskontoTutar, 2);
             invoice.LegalMonetaryTotal.AllowanceTotalAmount.currencyID = "TRY";
             invoice.LegalMonetaryTotal.ChargeTotalAmount = new ChargeTotalAmountType();
-            invoice.LegalMonetaryTotal.ChargeTotalAmount.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(fatura.ArttirimTutar), 2));
+            invoice.LegalMonetaryTotal.ChargeTotalAmount.Value = Math.Round(fatura.ArttirimTutar, 2);
             invoice.LegalMonetaryTotal.ChargeTotalAmount.currencyID = "TRY";
             invoice.LegalMonetaryTotal.TaxInclusiveAmount = new TaxInclusiveAmountType();
             // This value is the base plus total VAT, taken from the invoice as computed upstream.
-            invoice.LegalMonetaryTotal.TaxInclusiveAmount.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(fatura.IskontoDusKDVliTutar),2)); //Matrah+Toplam KDV
+            invoice.LegalMonetaryTotal.TaxInclusiveAmount.Value = Math.Round(fatura.IskontoDusKDVliTutar,2); //Matrah+Toplam KDV
             invoice.LegalMonetaryTotal.TaxInclusiveAmount.currencyID = "TRY";
             invoice.LegalMonetaryTotal.PayableRoundingAmount = new PayableRoundingAmountType();
-            invoice.LegalMonetaryTotal.PayableRoundingAmount.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(fatura.YuvarlamaTutari), 2));
+            invoice.LegalMonetaryTotal.PayableRoundingAmount.Value = Math.Round(fatura.YuvarlamaTutari, 2);
             invoice.LegalMonetaryTotal.PayableRoundingAmount.currencyID = "TRY";
             invoice.LegalMonetaryTotal.PayableAmount = new PayableAmountType();
             // The payable amount is taken directly from ToplamTutar. The rounding amount above is
             // reported, not re-applied here.
-            invoice.LegalMonetaryTotal.PayableAmount.Value = Convert.ToDecimal(Math.Round(Convert.ToDecimal(fatura.ToplamTutar),2)); //Ödenecek Tutar
+            invoice.LegalMonetaryTotal.PayableAmount.Value = Math.Round(fatura.ToplamTutar,2); //Ödenecek Tutar
             invoice.LegalMonetaryTotal.PayableAmount.currencyID = "TRY";
             // The line count must match the InvoiceLine array, which is sized from the same list.
             invoice.LineCountNumeric = new LineCountNumericType() { Value = fatura.StokList.Count }; //Stok Kalemi sayisi
